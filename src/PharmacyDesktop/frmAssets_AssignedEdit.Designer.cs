@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using System.Web.UI.WebControls;
 
 namespace PharmacyDesktop
 {

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace PharmacyDesktop
+{
+    public class frmReportConfg : Form
+    {
+    }
+}
