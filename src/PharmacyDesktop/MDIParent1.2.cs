@@ -987,7 +987,7 @@ namespace PharmacyDesktop
         /// decrypted, match the IDs read from this machine. A missing file, an unsaved record, a
         /// mismatch or any decrypt exception all end as not activated.
         /// </summary>
-        private bool validate_Lic()
+        internal bool validate_Lic()
         {
             //Read CPU_Id and MotheBoardID information
             string CPU_ID = "";

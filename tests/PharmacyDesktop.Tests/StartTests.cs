@@ -5,6 +5,14 @@ namespace PharmacyDesktop.Tests
 {
     public class StartTests
     {
+        internal static MDIParent1 SignedInMain()
+        {
+            var main = new MDIParent1();
+            using (new Dialogs { OnForm = f => { if (f is frmLogin) SignIn(f, "admin", "admin"); } })
+                main.Show();
+            return main;
+        }
+
         static void SignIn(Form login, string name, string password)
         {
             Priv.SetText(login, "txtUser_LogIn_Name", name);

@@ -22,6 +22,12 @@ namespace PharmacyDesktop.Tests
             string file = Path.Combine(Folder, "Pharmacy.mdb");
             File.Delete(file);
             myClass.accessConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + file + ";Jet OLEDB:Database Password=" + cPublic.SystemPassword;
+            Scalar("select 1");
+        }
+
+        public static void Execute(string sql)
+        {
+            cPublic.getDataSet_Access(sql);
         }
 
         public static string Scalar(string query)
