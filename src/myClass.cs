@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Data;
+using System.Data.OleDb;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using ListItem = System.Web.UI.WebControls.ListItem;
@@ -52,6 +53,51 @@ public static class myClass
             }
         }
         ddl.SelectedIndex = -1;
+    }
+
+    //*********************************
+    //*Function to get a data set from the access data base, the ? of the query taking the values
+    //*********************************
+    public static DataSet getDataSet_Access(string Query, params object[] values)
+    {
+        OleDbConnection cnn = new OleDbConnection(accessConnectionString);
+        cnn.Open();
+        OleDbDataAdapter ad = new OleDbDataAdapter();
+        ad.SelectCommand = accessCommand(cnn, Query, values);
+        DataSet ds = new DataSet();
+        ad.Fill(ds);
+        cnn.Close();
+        return ds;
+    }
+
+    //*********************************
+    //*Function to run an insert, update or delete on the access data base; returns the rows changed
+    //*********************************
+    public static int Execute_Access(string Query, params object[] values)
+    {
+        OleDbConnection cnn = new OleDbConnection(accessConnectionString);
+        cnn.Open();
+        int op = accessCommand(cnn, Query, values).ExecuteNonQuery();
+        cnn.Close();
+        return op;
+    }
+
+    private static OleDbCommand accessCommand(OleDbConnection cnn, string Query, object[] values)
+    {
+        OleDbCommand cmd = new OleDbCommand(Query, cnn);
+        cmd.CommandType = CommandType.Text;
+        for (int i = 0; i < values.Length; i++)
+        {
+            OleDbType type = OleDbType.VarChar;
+            if (values[i] is DateTime)
+                type = OleDbType.Date;
+            else if (values[i] is int || values[i] is long)
+                type = OleDbType.Integer;
+            else if (values[i] is decimal || values[i] is double)
+                type = OleDbType.Double;
+            cmd.Parameters.Add(new OleDbParameter("@p" + i, type)).Value = values[i];
+        }
+        return cmd;
     }
 
     public static bool HasRows(string strQuery)

@@ -345,6 +345,7 @@ namespace PharmacyDesktop
             this.txtSales_Agent_Name.Text = "";
             this.txtSales_Agent_Mobile.Text = "";
             this.txtSales_Agent_EMail.Text = "";
+            this.btnSave.Enabled = true;
 
         }
 

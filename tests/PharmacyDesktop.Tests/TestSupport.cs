@@ -37,6 +37,29 @@ namespace PharmacyDesktop.Tests
         }
     }
 
+    public static class Ui
+    {
+        /// <summary>
+        /// The newest MDI child of the given type, as a menu handler opened it.
+        /// </summary>
+        public static T Child<T>(Form main) where T : Form
+        {
+            return main.MdiChildren.OfType<T>().Last();
+        }
+
+        public static DataGridView Search(Form form, string text)
+        {
+            Priv.SetText(form, "txtSearch", text);
+            Priv.Click(form, "btnSearch_Click");
+            return Priv.Get<DataGridView>(form, "dataGridView1");
+        }
+
+        public static void DoubleClick(Form form, int row)
+        {
+            Priv.Call(form, "dataGridView1_CellDoubleClick", null, new DataGridViewCellEventArgs(0, row));
+        }
+    }
+
     /// <summary>
     /// Reaches the private members the form designer and handlers use.
     /// </summary>
@@ -46,12 +69,16 @@ namespace PharmacyDesktop.Tests
 
         public static T Get<T>(object target, string field)
         {
-            return (T)target.GetType().GetField(field, All).GetValue(target);
+            for (Type t = target.GetType(); ; t = t.BaseType)
+                if (t.GetField(field, All) != null)
+                    return (T)t.GetField(field, All).GetValue(target);
         }
 
         public static object Call(object target, string method, params object[] args)
         {
-            return target.GetType().GetMethod(method, All).Invoke(target, args);
+            for (Type t = target.GetType(); ; t = t.BaseType)
+                if (t.GetMethod(method, All) != null)
+                    return t.GetMethod(method, All).Invoke(target, args);
         }
 
         public static void Click(object form, string handler)
