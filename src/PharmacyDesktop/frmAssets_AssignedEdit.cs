@@ -67,8 +67,8 @@ namespace PharmacyDesktop
                     txtModel_Info.Text = ds_check_version.Tables[0].Rows[0]["Model_Info"].ToString();
                     txtSerial_Number.Text = ds_check_version.Tables[0].Rows[0]["Serial_Number"].ToString();
                     txtMfg_Name.Text = ds_check_version.Tables[0].Rows[0]["Mfg_Name"].ToString();
-                    txtMfg_Date.Text = ds_check_version.Tables[0].Rows[0]["Mfg_Date"].ToString();
-                    txtLic_Expire_Date.Text = ds_check_version.Tables[0].Rows[0]["Lic_Expire_Date"].ToString();
+                    txtMfg_Date.Value = Convert.ToDateTime(ds_check_version.Tables[0].Rows[0]["Mfg_Date"]);
+                    txtLic_Expire_Date.Value = Convert.ToDateTime(ds_check_version.Tables[0].Rows[0]["Lic_Expire_Date"]);
                     txtDistributer_Co.Text = ds_check_version.Tables[0].Rows[0]["Distributer_Co"].ToString();
                     txtDistributer_Mobile.Text = ds_check_version.Tables[0].Rows[0]["Distributer_Mobile"].ToString();
                     txtDistributer_Tel.Text = ds_check_version.Tables[0].Rows[0]["Distributer_Tel"].ToString();
