@@ -93,4 +93,25 @@ internal class cFormObjects
 	}
 
 
+	/// <summary>
+	/// Lays the fields out one under the other in the group box, each with its caption on the
+	/// left, and returns the top of the row below them (where the buttons go).
+	/// </summary>
+	public static int addFields(System.Windows.Forms.Control groupBox,string[] captions,System.Windows.Forms.Control[] fields)
+	{
+			for(int i=0;i<fields.Length;i++)
+			{
+				System.Windows.Forms.Label label=new System.Windows.Forms.Label();
+				label.AutoSize=true;
+				label.Location=new System.Drawing.Point(20,33+i*35);
+				label.Text=captions[i];
+				groupBox.Controls.Add(label);
+				fields[i].Location=new System.Drawing.Point(180,30+i*35);
+				if(!(fields[i] is System.Windows.Forms.CheckBox))
+					fields[i].Size=new System.Drawing.Size(350,23);
+				fields[i].TabIndex=i+1;
+				groupBox.Controls.Add(fields[i]);
+			}
+			return 40+fields.Length*35;
+	}
 }

@@ -99,10 +99,6 @@ namespace PharmacyDesktop
             newUserToolStripMenuItem.Enabled = false;
             usersListToolStripMenuItem.Enabled = false;
             toolStripMenuItem4.Enabled = false;
-            financeToolStripMenuItem.Enabled = false;
-            assetsToolStripMenuItem.Enabled = false;
-            cRMToolStripMenuItem.Enabled = false;
-            hRToolStripMenuItem3.Enabled = false;
 
 
 
@@ -275,12 +271,10 @@ namespace PharmacyDesktop
                 listToolStripMenuItem1.Enabled = true;
             }
 
-            // Key 31 enables the Contract parent together with listToolStripMenuItem1, an item
-            // that key 30 also controls.
             if (User_Permissions_Forms_List_FK == "31")
             {
                 contractToolStripMenuItem1.Enabled = true;
-                listToolStripMenuItem1.Enabled = true;
+                newToolStripMenuItem6.Enabled = true;
             }
             if (User_Permissions_Forms_List_FK == "32")
             {

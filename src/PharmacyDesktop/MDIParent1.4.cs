@@ -265,7 +265,7 @@ namespace PharmacyDesktop
 
         private void searchOrdersToolStripMenuItem_MouseMove(object sender, MouseEventArgs e)
         {
-            toolStripStatusLabel.Text = "Search Medical Company and Display Company Information’s.";
+            toolStripStatusLabel.Text = "Search Pharmacy Orders by Medical Company and Date.";
         }
 
         private void orderToInventroyToolStripMenuItem_MouseMove(object sender, MouseEventArgs e)

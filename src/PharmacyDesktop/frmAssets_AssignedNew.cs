@@ -133,18 +133,7 @@ namespace PharmacyDesktop
                 "Mfg Date", "License Expire Date", "Distributer", "Distributer Mobile", "Distributer Tel" };
             Control[] fields = { ddlCompany, ddlAssets_FK, ddlAssignedToUser_FK, txtAsset_Name, txtModel_Info, txtSerial_Number, txtMfg_Name,
                 txtMfg_Date, txtLic_Expire_Date, txtDistributer_Co, txtDistributer_Mobile, txtDistributer_Tel };
-            for (int i = 0; i < fields.Length; i++)
-            {
-                Label label = new Label();
-                label.AutoSize = true;
-                label.Location = new Point(20, 33 + i * 35);
-                label.Text = captions[i];
-                groupBox1.Controls.Add(label);
-                fields[i].Location = new Point(180, 30 + i * 35);
-                fields[i].Size = new Size(350, 23);
-                fields[i].TabIndex = i + 1;
-                groupBox1.Controls.Add(fields[i]);
-            }
+            cFormObjects.addFields(groupBox1, captions, fields);
             ddlCompany.DropDownStyle = ComboBoxStyle.DropDownList;
             ddlAssets_FK.DropDownStyle = ComboBoxStyle.DropDownList;
             ddlAssignedToUser_FK.DropDownStyle = ComboBoxStyle.DropDownList;

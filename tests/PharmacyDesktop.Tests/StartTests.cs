@@ -13,7 +13,7 @@ namespace PharmacyDesktop.Tests
             return main;
         }
 
-        static void SignIn(Form login, string name, string password)
+        internal static void SignIn(Form login, string name, string password)
         {
             Priv.SetText(login, "txtUser_LogIn_Name", name);
             Priv.SetText(login, "txtUser_Pwd", password);
