@@ -28,6 +28,21 @@ CREATE TABLE User_Permissions_Forms_List (User_Permissions_Forms_List_PK INTEGER
 CREATE TABLE User_Permissions (User_Permissions_PK INTEGER PRIMARY KEY AUTOINCREMENT, Employee_FK INTEGER,
   User_Permissions_Forms_List_FK INTEGER);
 
+CREATE TABLE Products (Products_PK INTEGER PRIMARY KEY AUTOINCREMENT, Product_Name TEXT, Barcode TEXT,
+  Product_Price REAL, Mecial_Companies_FK INTEGER);
+
+CREATE TABLE Inventory (Inventory_PK INTEGER PRIMARY KEY AUTOINCREMENT, Products_FK INTEGER, Quantity INTEGER,
+  Expire_Date DATETIME, CreatedDate DATETIME, User_FK INTEGER);
+
+CREATE TABLE Pharmacy_POS (Pharmacy_POS_PK INTEGER PRIMARY KEY AUTOINCREMENT, User_FK INTEGER, CreatedDate DATETIME,
+  Total_Cost REAL, TotalItems INTEGER, isTransferred INTEGER DEFAULT 0);
+
+CREATE TABLE Pharmacy_POS_Details (Pharmacy_POS_Details_PK INTEGER PRIMARY KEY AUTOINCREMENT, Pharmacy_POS_FK INTEGER,
+  Medicine_FK INTEGER, Medicine_Quantity INTEGER, Medcine_Cost REAL, RowCost REAL);
+
+CREATE TABLE Pharmacy_POS_Return (Pharmacy_POS_Return_PK INTEGER PRIMARY KEY AUTOINCREMENT, Pharmacy_POS_Details_FK INTEGER,
+  Return_Quantity INTEGER, CreatedDate DATETIME, User_FK INTEGER);
+
 CREATE VIEW vw_Medical_Company AS
   SELECT Mecial_Companies.*, Lookup_Countries.Country FROM Mecial_Companies
   LEFT JOIN Lookup_Countries ON Lookup_Countries.Country_PK = Mecial_Companies.Country_FK;
@@ -49,6 +64,17 @@ CREATE VIEW vw_User_Permissions AS
   SELECT User_Permissions.Employee_FK, User_Permissions.User_Permissions_Forms_List_FK, User_Permissions_Forms_List.Form_Name
   FROM User_Permissions
   JOIN User_Permissions_Forms_List ON User_Permissions_Forms_List.User_Permissions_Forms_List_PK = User_Permissions.User_Permissions_Forms_List_FK;
+
+-- stock = inventory added - sold + returned
+CREATE VIEW vw_Product_Stock AS
+  SELECT Products.Products_PK, Products.Product_Name, Products.Barcode, Products.Product_Price, Products.Mecial_Companies_FK,
+    Mecial_Companies.Company_Name,
+    (SELECT IFNULL(SUM(Quantity), 0) FROM Inventory WHERE Inventory.Products_FK = Products.Products_PK)
+    - (SELECT IFNULL(SUM(Medicine_Quantity), 0) FROM Pharmacy_POS_Details WHERE Pharmacy_POS_Details.Medicine_FK = Products.Products_PK)
+    + (SELECT IFNULL(SUM(Return_Quantity), 0) FROM Pharmacy_POS_Return JOIN Pharmacy_POS_Details
+         ON Pharmacy_POS_Details.Pharmacy_POS_Details_PK = Pharmacy_POS_Return.Pharmacy_POS_Details_FK
+       WHERE Pharmacy_POS_Details.Medicine_FK = Products.Products_PK) AS Stock
+  FROM Products LEFT JOIN Mecial_Companies ON Mecial_Companies.Mecial_Companies_PK = Products.Mecial_Companies_FK;
 
 INSERT INTO Lookup_Countries (Country, IsActive) VALUES ('Egypt', -1), ('Lebanon', -1), ('Saudi Arabia', -1),
   ('United Arab Emirates', -1), ('Jordan', -1);

@@ -9,8 +9,8 @@ namespace PharmacyDesktop
 {
     /// <summary>
     /// A search box, a Search button and a grid. The list and search forms give the query (its ?
-    /// take the values of searchValues, by default the search text inside %...%) and, where an
-    /// edit form exists, what a double-click on a row opens.
+    /// take the values of searchValues, by default each the search text inside %...%) and, where
+    /// an edit form exists, what a double-click on a row opens.
     /// </summary>
     public class frmSearchList : Form
     {
@@ -29,7 +29,10 @@ namespace PharmacyDesktop
 
         protected virtual object[] searchValues()
         {
-            return new object[] { "%" + txtSearch.Text.Trim() + "%" };
+            object[] values = new object[searchQuery.Split('?').Length - 1];
+            for (int i = 0; i < values.Length; i++)
+                values[i] = "%" + txtSearch.Text.Trim() + "%";
+            return values;
         }
 
         /// <summary>

@@ -11,10 +11,5 @@ namespace PharmacyDesktop
             lblSearch.Text = "Name or Mobile";
             searchQuery = "select Users_Identity, User_FirstName, User_LastName, Mobile, eMail from Users where isEmployee=0 and ((User_FirstName + ' ' + User_LastName) like ? or Mobile like ?) order by User_FirstName";
         }
-
-        protected override object[] searchValues()
-        {
-            return new object[] { "%" + txtSearch.Text.Trim() + "%", "%" + txtSearch.Text.Trim() + "%" };
-        }
     }
 }
