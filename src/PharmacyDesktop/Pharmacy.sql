@@ -43,6 +43,11 @@ CREATE TABLE Pharmacy_POS_Details (Pharmacy_POS_Details_PK INTEGER PRIMARY KEY A
 CREATE TABLE Pharmacy_POS_Return (Pharmacy_POS_Return_PK INTEGER PRIMARY KEY AUTOINCREMENT, Pharmacy_POS_Details_FK INTEGER,
   Return_Quantity INTEGER, CreatedDate DATETIME, User_FK INTEGER);
 
+CREATE TABLE Orders (Orders_PK INTEGER PRIMARY KEY AUTOINCREMENT, Mecial_Companies_FK INTEGER, CreatedDate DATETIME,
+  User_FK INTEGER, isConverted INTEGER DEFAULT 0);
+
+CREATE TABLE Order_Details (Order_Details_PK INTEGER PRIMARY KEY AUTOINCREMENT, Orders_FK INTEGER, Products_FK INTEGER, Quantity INTEGER);
+
 CREATE VIEW vw_Medical_Company AS
   SELECT Mecial_Companies.*, Lookup_Countries.Country FROM Mecial_Companies
   LEFT JOIN Lookup_Countries ON Lookup_Countries.Country_PK = Mecial_Companies.Country_FK;
