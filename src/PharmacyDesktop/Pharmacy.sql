@@ -48,6 +48,16 @@ CREATE TABLE Orders (Orders_PK INTEGER PRIMARY KEY AUTOINCREMENT, Mecial_Compani
 
 CREATE TABLE Order_Details (Order_Details_PK INTEGER PRIMARY KEY AUTOINCREMENT, Orders_FK INTEGER, Products_FK INTEGER, Quantity INTEGER);
 
+CREATE TABLE Chart_Of_Accounts (Chart_Of_Accounts_PK INTEGER PRIMARY KEY AUTOINCREMENT, Account_Name TEXT, Parent_FK INTEGER DEFAULT 0);
+
+CREATE TABLE General_Ledger (General_Ledger_PK INTEGER PRIMARY KEY AUTOINCREMENT, Chart_Of_Accounts_FK INTEGER, Amount REAL,
+  Description TEXT, CreatedDate DATETIME);
+
+CREATE TABLE Invoices (Invoices_PK INTEGER PRIMARY KEY AUTOINCREMENT, Chart_Of_Accounts_FK INTEGER, Invoice_Amount REAL,
+  Invoice_Date DATETIME, Description TEXT, User_FK INTEGER);
+
+CREATE TABLE Report_Configurations (Pharmacy_English_Name TEXT, Pharmacy_Arabic_Name TEXT, Pharmacy_Mobile TEXT, Pharmacy_Address TEXT);
+
 CREATE VIEW vw_Medical_Company AS
   SELECT Mecial_Companies.*, Lookup_Countries.Country FROM Mecial_Companies
   LEFT JOIN Lookup_Countries ON Lookup_Countries.Country_PK = Mecial_Companies.Country_FK;
@@ -85,6 +95,10 @@ INSERT INTO Lookup_Countries (Country, IsActive) VALUES ('Egypt', -1), ('Lebanon
   ('United Arab Emirates', -1), ('Jordan', -1);
 
 INSERT INTO Company (Company_Name) VALUES ('My Pharmacy');
+
+INSERT INTO Report_Configurations VALUES ('My Pharmacy', 'صيدليتي', '', '');
+
+INSERT INTO Chart_Of_Accounts (Account_Name, Parent_FK) VALUES ('Pharmacy Accounts', 0);
 
 INSERT INTO Users (User_FirstName, User_LastName, User_LogIn_Name, User_Pwd, Mobile, eMail, isEmployee, isSystemAdmin)
   VALUES ('System', 'Administrator', 'admin', 'admin', '', '', -1, -1);

@@ -3,8 +3,8 @@
 // the program calls and hand the work to SQLite (Mono.Data.Sqlite). The file named by
 // "Data Source" is an SQLite database; when it does not exist yet it is created from the .sql
 // file of the same name beside it. Jet spellings that SQLite reads otherwise are rewritten:
-// True/False become -1/0, and a + beside a text literal joins text (||). Parameters are the
-// positional ? of OleDb.
+// True/False become -1/0, a + beside a text literal joins text (||), and a #yyyy-MM-dd# date
+// literal becomes the text the dates are stored as. Parameters are the positional ? of OleDb.
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
@@ -156,7 +156,8 @@ namespace System.Data.OleDb
             return cmd;
         }
 
-        // Rewrites, outside text literals, True/False as -1/0 and a + beside a literal as ||.
+        // Rewrites, outside text literals, True/False as -1/0, a + beside a literal as || and
+        // #date# as 'date'.
         internal static string JetToSqlite(string sql)
         {
             string[] parts = sql.Split('\'');
@@ -168,6 +169,7 @@ namespace System.Data.OleDb
                 {
                     part = Regex.Replace(part, @"\bTrue\b", "-1", RegexOptions.IgnoreCase);
                     part = Regex.Replace(part, @"\bFalse\b", "0", RegexOptions.IgnoreCase);
+                    part = Regex.Replace(part, @"#(\d{4}-\d{2}-\d{2}( \d{2}:\d{2}:\d{2})?)#", "'$1'");
                     if (i > 0)
                         part = Regex.Replace(part, @"^\s*\+", " ||");
                     if (i < parts.Length - 1)
