@@ -58,6 +58,20 @@ CREATE TABLE Invoices (Invoices_PK INTEGER PRIMARY KEY AUTOINCREMENT, Chart_Of_A
 
 CREATE TABLE Report_Configurations (Pharmacy_English_Name TEXT, Pharmacy_Arabic_Name TEXT, Pharmacy_Mobile TEXT, Pharmacy_Address TEXT);
 
+CREATE TABLE Customer_Case (Customer_Case_PK INTEGER PRIMARY KEY AUTOINCREMENT, Customer_FK INTEGER, Case_Title TEXT,
+  Case_Details TEXT, CreatedDate DATETIME, User_FK INTEGER);
+
+CREATE TABLE Customer_Monthly_Order (Customer_Monthly_Order_PK INTEGER PRIMARY KEY AUTOINCREMENT, Customer_FK INTEGER,
+  Products_FK INTEGER, Quantity INTEGER, CreatedDate DATETIME);
+
+CREATE TABLE Contract (Contract_PK INTEGER PRIMARY KEY AUTOINCREMENT, Employee_FK INTEGER, Start_Date DATETIME,
+  End_Date DATETIME, Monthly_Salary REAL);
+
+CREATE TABLE Monthly_Payment (Monthly_Payment_PK INTEGER PRIMARY KEY AUTOINCREMENT, Employee_FK INTEGER, Payment_Month TEXT, Amount REAL);
+
+CREATE TABLE Attendance (Attendance_PK INTEGER PRIMARY KEY AUTOINCREMENT, Employee_FK INTEGER, Attendance_Date DATETIME,
+  Check_In DATETIME, Check_Out DATETIME);
+
 CREATE VIEW vw_Medical_Company AS
   SELECT Mecial_Companies.*, Lookup_Countries.Country FROM Mecial_Companies
   LEFT JOIN Lookup_Countries ON Lookup_Countries.Country_PK = Mecial_Companies.Country_FK;
