@@ -14,6 +14,8 @@ namespace PharmacyDesktop
     {
         private GroupBox groupBox1;
         private Label label1;
+        private Label label2;
+        private Label label3;
         private TextBox txtBarcode;
         private Label lblTotal_Cost;
         private Label lblTotalItems;
@@ -137,6 +139,8 @@ namespace PharmacyDesktop
         {
             groupBox1 = new GroupBox();
             label1 = new Label();
+            label2 = new Label();
+            label3 = new Label();
             txtBarcode = new TextBox();
             lblTotal_Cost = new Label();
             lblTotalItems = new Label();
@@ -153,6 +157,8 @@ namespace PharmacyDesktop
             SuspendLayout();
             // groupBox1
             groupBox1.Controls.Add(label1);
+            groupBox1.Controls.Add(label2);
+            groupBox1.Controls.Add(label3);
             groupBox1.Controls.Add(txtBarcode);
             groupBox1.Controls.Add(lblTotal_Cost);
             groupBox1.Controls.Add(lblTotalItems);
@@ -169,6 +175,16 @@ namespace PharmacyDesktop
             label1.Location = new Point(20, 33);
             label1.Name = "label1";
             label1.Text = "Barcode";
+            // label2
+            label2.AutoSize = true;
+            label2.Location = new Point(380, 33);
+            label2.Name = "label2";
+            label2.Text = "Total";
+            // label3
+            label3.AutoSize = true;
+            label3.Location = new Point(380, 70);
+            label3.Name = "label3";
+            label3.Text = "Items";
             // txtBarcode
             txtBarcode.Location = new Point(100, 30);
             txtBarcode.Name = "txtBarcode";
@@ -178,12 +194,12 @@ namespace PharmacyDesktop
             // lblTotal_Cost
             lblTotal_Cost.AutoSize = true;
             lblTotal_Cost.Font = new Font("Microsoft Sans Serif", 14f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            lblTotal_Cost.Location = new Point(400, 27);
+            lblTotal_Cost.Location = new Point(440, 27);
             lblTotal_Cost.Name = "lblTotal_Cost";
             lblTotal_Cost.Text = "0.00";
             // lblTotalItems
             lblTotalItems.AutoSize = true;
-            lblTotalItems.Location = new Point(400, 70);
+            lblTotalItems.Location = new Point(440, 70);
             lblTotalItems.Name = "lblTotalItems";
             lblTotalItems.Text = "0";
             // btnSave
