@@ -9,8 +9,9 @@ namespace PharmacyDesktop
 {
     /// <summary>
     /// A search box, a Search button and a grid. The list and search forms give the query (its ?
-    /// take the values of searchValues, by default each the search text inside %...%) and, where
-    /// an edit form exists, what a double-click on a row opens.
+    /// take the values of searchValues: by default the From date and the day after the To date
+    /// where the form has them, then the search text inside %...% for each other ?) and, where an
+    /// edit form exists, what a double-click on a row opens.
     /// </summary>
     public class frmSearchList : Form
     {
@@ -19,6 +20,8 @@ namespace PharmacyDesktop
         protected TextBox txtSearch;
         protected Button btnSearch;
         protected DataGridView dataGridView1;
+        protected DateTimePicker txtFrom_Date;
+        protected DateTimePicker txtTo_Date;
         protected string searchQuery = "";
         private IContainer components = null;
 
@@ -30,9 +33,40 @@ namespace PharmacyDesktop
         protected virtual object[] searchValues()
         {
             object[] values = new object[searchQuery.Split('?').Length - 1];
-            for (int i = 0; i < values.Length; i++)
+            int i = 0;
+            if (txtFrom_Date != null)
+            {
+                values[i++] = txtFrom_Date.Value.Date;
+                values[i++] = txtTo_Date.Value.Date.AddDays(1);
+            }
+            for (; i < values.Length; i++)
                 values[i] = "%" + txtSearch.Text.Trim() + "%";
             return values;
+        }
+
+        /// <summary>
+        /// Adds From and To dates under the search box, from a month ago to today.
+        /// </summary>
+        protected void addDateRange()
+        {
+            Label label1 = new Label();
+            label1.AutoSize = true;
+            label1.Location = new Point(20, 73);
+            label1.Text = "From - To";
+            txtFrom_Date = new DateTimePicker();
+            txtFrom_Date.Format = DateTimePickerFormat.Short;
+            txtFrom_Date.Location = new Point(160, 70);
+            txtFrom_Date.Name = "txtFrom_Date";
+            txtFrom_Date.Size = new Size(140, 23);
+            txtFrom_Date.Value = DateTime.Today.AddMonths(-1);
+            txtTo_Date = new DateTimePicker();
+            txtTo_Date.Format = DateTimePickerFormat.Short;
+            txtTo_Date.Location = new Point(320, 70);
+            txtTo_Date.Name = "txtTo_Date";
+            txtTo_Date.Size = new Size(140, 23);
+            groupBox1.Controls.Add(label1);
+            groupBox1.Controls.Add(txtFrom_Date);
+            groupBox1.Controls.Add(txtTo_Date);
         }
 
         /// <summary>

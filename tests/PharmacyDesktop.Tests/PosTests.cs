@@ -80,7 +80,7 @@ namespace PharmacyDesktop.Tests
         }
 
         [Fact]
-        public void New_order_is_saved_with_its_lines_and_found_by_company()
+        public void New_order_is_saved_with_its_lines_and_found_by_company_and_date()
         {
             Db.Fresh();
             Db.Execute(ProductTests.Products);
@@ -105,6 +105,8 @@ namespace PharmacyDesktop.Tests
             var list = Ui.Child<frmOrdersList>(main);
             Assert.Equal(2, Ui.Search(list, "Pharco").Rows.Count);
             Assert.Equal(0, Ui.Search(list, "Eva").Rows.Count);
+            Priv.Get<DateTimePicker>(list, "txtFrom_Date").Value = System.DateTime.Today.AddDays(1);
+            Assert.Equal(0, Ui.Search(list, "Pharco").Rows.Count);
             main.Hide();
         }
 
