@@ -112,6 +112,7 @@ namespace PharmacyDesktop.Tests
             Priv.Click(report, "btnShow_Click");
 
             string html = File.ReadAllText(Application.StartupPath + @"\report.html");
+            File.Delete(Application.StartupPath + @"\report.html");
             Assert.Contains("Nile Pharmacy", html);
             Assert.Contains("System Administrator", html);
             Assert.Contains("65.5", html);

@@ -55,6 +55,7 @@ namespace PharmacyDesktop.Tests
             var backup = new frmBackup { MdiParent = main };
             backup.Show();
             Assert.Contains(main.MdiChildren, f => f is frmBackup);
+            Priv.Call(main, "admin_permissions");
             main.Hide();
         }
 
