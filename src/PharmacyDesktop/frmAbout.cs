@@ -52,7 +52,7 @@ namespace PharmacyDesktop
             lblCompany.AutoSize = true;
             lblCompany.Location = new Point(20, 90);
             lblCompany.Name = "lblCompany";
-            lblCompany.Text = "Cedar Labs";
+            lblCompany.Text = "Northwind Code Works";
             // btnOK
             btnOK.Location = new Point(300, 130);
             btnOK.Name = "btnOK";

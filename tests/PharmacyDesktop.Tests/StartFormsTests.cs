@@ -105,7 +105,9 @@ namespace PharmacyDesktop.Tests
         public void About_shows_the_version()
         {
             var form = new frmAbout();
-            Assert.Equal("Version " + Application.ProductVersion, Priv.Get<Label>(form, "lblVersion").Text);
+            string version = ((System.Reflection.AssemblyInformationalVersionAttribute)System.Attribute.GetCustomAttribute(
+                typeof(frmAbout).Assembly, typeof(System.Reflection.AssemblyInformationalVersionAttribute))).InformationalVersion;
+            Assert.Equal("Version " + version, Priv.Get<Label>(form, "lblVersion").Text);
         }
     }
 }
