@@ -16,7 +16,6 @@ namespace System.Data.OleDb
     public enum OleDbType
     {
         BigInt = 20,
-        Currency = 6,
         Date = 7,
         Double = 5,
         Integer = 3,
@@ -90,7 +89,6 @@ namespace System.Data.OleDb
                 case OleDbType.BigInt:
                     return Convert.ToInt64(Value);
                 case OleDbType.Double:
-                case OleDbType.Currency:
                     return Convert.ToDouble(Value);
                 default:
                     return Convert.ToString(Value);
@@ -140,12 +138,6 @@ namespace System.Data.OleDb
         {
             using (SqliteCommand cmd = ToSqlite())
                 return cmd.ExecuteNonQuery();
-        }
-
-        public object ExecuteScalar()
-        {
-            using (SqliteCommand cmd = ToSqlite())
-                return cmd.ExecuteScalar();
         }
 
         internal SqliteCommand ToSqlite()

@@ -60,11 +60,6 @@ namespace System.Management
             objects.Add(mo);
         }
 
-        public int Count
-        {
-            get { return objects.Count; }
-        }
-
         public IEnumerator GetEnumerator()
         {
             return objects.GetEnumerator();
