@@ -3,7 +3,6 @@ using System.Configuration;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
 using ListItem = System.Web.UI.WebControls.ListItem;
 
 /// <summary>
@@ -121,9 +120,15 @@ public static class myClass
         return -1;
     }
 
+    //*******************************
+    //*True only for text that both Convert.ToDouble and Convert.ToDecimal accept
+    //*******************************
     public static bool isNumberic(string strText)
     {
-        return Information.IsNumeric(strText);
+        double dblValue;
+        decimal decValue;
+        return double.TryParse(strText, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, null, out dblValue)
+            && decimal.TryParse(strText, System.Globalization.NumberStyles.Number, null, out decValue);
     }
 
     public static string getElementOfSplittedArray(string strString, int intReturnElement, char strSplitChar)

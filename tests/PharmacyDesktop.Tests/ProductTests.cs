@@ -9,7 +9,7 @@ namespace PharmacyDesktop.Tests
             "insert into Products (Product_Name, Barcode, Product_Price, Mecial_Companies_FK) values ('Panadol', '111', 12.5, 2), ('Augmentin', '222', 80, 1)";
 
         [Fact]
-        public void New_product_is_saved_and_a_wrong_price_or_a_used_barcode_refused()
+        public void New_product_is_saved_and_a_price_Save_cannot_convert_or_a_used_barcode_refused()
         {
             Db.Fresh();
             Db.Execute("insert into Mecial_Companies (Company_Name) values ('Pharco')");
@@ -20,9 +20,10 @@ namespace PharmacyDesktop.Tests
             {
                 Priv.SetText(form, "txtProduct_Name", "Panadol");
                 Priv.SetText(form, "txtBarcode", "111");
-                Priv.SetText(form, "txtProduct_Price", "twelve");
+                Priv.SetText(form, "txtProduct_Price", "(5)");
                 Priv.Click(form, "btnSave_Click");
                 Assert.Equal("Please fill the missing information's.", d.Last);
+                Assert.Null(Db.Scalar("select Products_PK from Products"));
                 Priv.SetText(form, "txtProduct_Price", "12.5");
                 Priv.Click(form, "btnSave_Click");
                 Assert.Equal("Product added successfully.", d.Last);
