@@ -8,7 +8,7 @@ namespace PharmacyDesktop
 {
     /// <summary>
     /// Shows this machine's request code for the vendor and takes the activation code sent back.
-    /// The code is kept as the last line of License.lic, where cHardware reads it.
+    /// A valid code is kept as the last line of License.lic, where cHardware reads it.
     /// </summary>
     public class frmActiviate : Form
     {
@@ -38,7 +38,9 @@ namespace PharmacyDesktop
                 MessageBox.Show("Please enter the activation code.", "Visit Clinic - Pharmacy", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            File.AppendAllText(Application.StartupPath + "\\License.lic", txtActivation_Code.Text.Trim() + Environment.NewLine);
+            string strLicFile = Application.StartupPath + "\\License.lic";
+            byte[] oldLicense = File.Exists(strLicFile) ? File.ReadAllBytes(strLicFile) : null;
+            File.AppendAllText(strLicFile, txtActivation_Code.Text.Trim() + Environment.NewLine);
 
             if (cHardware.isValidHardware(true) && ((MDIParent1)MdiParent).validate_Lic())
             {
@@ -46,6 +48,11 @@ namespace PharmacyDesktop
             }
             else
             {
+                // a wrong code leaves the licence file as it was
+                if (oldLicense == null)
+                    File.Delete(strLicFile);
+                else
+                    File.WriteAllBytes(strLicFile, oldLicense);
                 MessageBox.Show("Activation code is not valid for this machine.", "Visit Clinic - Pharmacy", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }

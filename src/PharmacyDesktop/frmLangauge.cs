@@ -22,6 +22,18 @@ namespace PharmacyDesktop
             InitializeComponent();
         }
 
+        private void frmLangauge_Load(object sender, EventArgs e)
+        {
+            // the stored language, chosen as MDIParent1.loadSystemLanguage chooses it
+            RegistryKey key = Registry.CurrentUser.OpenSubKey("SOFTWARE\\VisitClinic");
+            if (key != null)
+            {
+                rdoArabic.Checked = Convert.ToString(key.GetValue("Language")) == "Arabic";
+                rdoEnglish.Checked = !rdoArabic.Checked;
+                key.Close();
+            }
+        }
+
         private void btnSave_Click(object sender, EventArgs e)
         {
             DialogResult dlgResult = MessageBox.Show("Are you sure want to change the language?", "Visit Clinic - Pharmacy", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
@@ -84,6 +96,7 @@ namespace PharmacyDesktop
             MinimizeBox = false;
             Name = "frmLangauge";
             Text = "Language";
+            Load += frmLangauge_Load;
             groupBox1.ResumeLayout(false);
             groupBox1.PerformLayout();
             ResumeLayout(false);

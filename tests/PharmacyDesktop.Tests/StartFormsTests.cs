@@ -12,9 +12,11 @@ namespace PharmacyDesktop.Tests
         static readonly string LicenceFile = Application.StartupPath + "\\License.lic";
 
         [Fact]
-        public void Activation_shows_the_request_code_and_refuses_wrong_and_empty_codes()
+        public void Activation_shows_the_request_code_and_refuses_wrong_and_empty_codes_leaving_the_licence_file()
         {
-            File.Delete(LicenceFile);
+            // a licence the machine already holds (made for another machine, so the start stays unlicensed)
+            string licence = cHardware.HW_Encrypt("BFEBFBFF000906EA", "1") + ";" + cHardware.HW_Encrypt("OTHER-BOARD", "1") + "\r\n";
+            File.WriteAllText(LicenceFile, licence);
             Db.Fresh();
             var main = StartTests.SignedInMain();
             var form = main.MdiChildren.OfType<frmActiviate>().Single();
@@ -28,13 +30,12 @@ namespace PharmacyDesktop.Tests
                 {
                     Priv.Click(form, "btnActivate_Click");
                     Assert.Equal("Please enter the activation code.", d.Last);
-                    Assert.False(File.Exists(LicenceFile));
 
                     // the request code sent back instead of the vendor's activation code
                     Priv.SetText(form, "txtActivation_Code", request);
                     Priv.Click(form, "btnActivate_Click");
                     Assert.Equal("Activation code is not valid for this machine.", d.Last);
-                    Assert.Equal(request, File.ReadAllText(LicenceFile).Trim());
+                    Assert.Equal(licence, File.ReadAllText(LicenceFile));
                 }
                 main.Hide();
             }
@@ -99,6 +100,20 @@ namespace PharmacyDesktop.Tests
                 Assert.Equal("File", Priv.Get<ToolStripMenuItem>(main, "fileMenu").Text);
             }
             Assert.Equal("English", Registry.CurrentUser.OpenSubKey("SOFTWARE\\VisitClinic").GetValue("Language"));
+        }
+
+        [Fact]
+        public void Language_form_opens_on_the_stored_language()
+        {
+            Registry.CurrentUser.CreateSubKey("SOFTWARE\\VisitClinic").SetValue("Language", "Arabic");
+            Db.Fresh();
+            var main = StartTests.SignedInMain();
+            Priv.Click(main, "languageToolStripMenuItem_Click");
+            var form = Ui.Child<frmLangauge>(main);
+            Assert.True(Priv.Get<RadioButton>(form, "rdoArabic").Checked);
+            Assert.False(Priv.Get<RadioButton>(form, "rdoEnglish").Checked);
+            Registry.CurrentUser.DeleteSubKey("SOFTWARE\\VisitClinic");
+            main.Hide();
         }
 
         [Fact]
