@@ -55,6 +55,7 @@ public class cPublic
         }
         catch (Exception exp)
         {
+            cnn.Close();
             throw exp;
         }
 
@@ -150,6 +151,7 @@ public class cPublic
         }
         catch (Exception e)
         {
+            cnn.Close();
             throw e;
         }
         
@@ -167,15 +169,14 @@ public class cPublic
     //*******************************
     public static int getIdFromDropDownList(DropDownList ddl, string Iden)
     {
-        int Results = 0;
+        int Results = -1;
 
         for (int i = 0; i < ddl.Items.Count; i++)
         {
-          Results = i;
-          
           //check
           if (ddl.Items[i].Value.Trim() == Iden.Trim())
           {
+              Results = i;
               break ; 
           }
 
@@ -190,15 +191,14 @@ public class cPublic
     //*******************************
     public static int getIdFromDropDownListText(DropDownList ddl, string Iden)
     {
-        int Results = 0;
+        int Results = -1;
 
         for (int i = 0; i < ddl.Items.Count; i++)
         {
-            Results = i;
-
             //check
             if (ddl.Items[i].Text.Trim() == Iden.ToString().Trim())
             {
+                Results = i;
                 break;
             }
 
@@ -231,9 +231,14 @@ public class cPublic
         DataSet ds = new DataSet();
 
 
-        ad.Fill(ds);
-
-        cnn.Close();
+        try
+        {
+            ad.Fill(ds);
+        }
+        finally
+        {
+            cnn.Close();
+        }
         return ds;
     }
     //*********************************
@@ -255,9 +260,14 @@ public class cPublic
         DataSet ds = new DataSet();
 
 
-        ad.Fill(ds);
-
-        cnn.Close();
+        try
+        {
+            ad.Fill(ds);
+        }
+        finally
+        {
+            cnn.Close();
+        }
         return ds;
     }
     //*********************************
@@ -289,12 +299,14 @@ public class cPublic
         }
         catch
         {
-
+            cnn.Close();
+            throw;
         }
         return ds;
     }
 
-    public static string SystemPassword = "pwd";
+    // the Access data base's password, from the program's settings (App.config)
+    public static string SystemPassword = ConfigurationManager.AppSettings["SystemPassword"];
 
    
 }

@@ -51,9 +51,10 @@ public static class cReport
 
         html = html + "<td style=\" text-align:center; font-size:xx-large\" colspan=\"2\">";
 
+        RegistryKey ormApp11 = null;
         try
         {
-            RegistryKey ormApp11 = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"SOFTWARE\VisitClinic");
+            ormApp11 = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"SOFTWARE\VisitClinic");
             if (ormApp11 != null)
             {
                 // A key that exists but has no Language value throws on ToString, and the catch
@@ -75,6 +76,8 @@ public static class cReport
             // This catch also runs if the registry cannot be read, so the heading cell is never
             // left empty in that case.
             html = html + Pharamacy_English_Name;
+            if (ormApp11 != null)
+                ormApp11.Close();
         }
 
         html = html + "</td>";
@@ -136,7 +139,7 @@ public static class cReport
         html = html + " </tr>";
         html = html + "</table>";
 
-        html = html + " </ body >";
+        html = html + " </body>";
         html = html + " </html>";
 
         StreamWriter HTMl_Report;
@@ -204,7 +207,7 @@ public static class cReport
                 }
             }
         }
-        html = html + " </ table >";
+        html = html + " </table>";
         return html;
     }
     

@@ -288,12 +288,13 @@ public class cUSERS
     {
 
         bool rtn = true;
+        SqlConnection cn = null;
         try
         {
             if (Validate_Insert())
             {
                 _ErrorMessage = "";
-                SqlConnection cn = new SqlConnection(_ConnectionString);
+                cn = new SqlConnection(_ConnectionString);
                 SqlCommand cmd = new SqlCommand(_Insert_StoredProcedureName, cn);
                 cn.Open();
                 cmd.CommandType = CommandType.StoredProcedure;
@@ -480,6 +481,8 @@ public class cUSERS
         }
         catch
         {
+            if (cn != null)
+                cn.Close();
             rtn=false;
             _ErrorMessage = "حدث خطأ أثناء إدخال البيانات من فضللك تأكد من البيانات وحاول لاحقا";
         }
@@ -522,8 +525,6 @@ public class cUSERS
             _Tel = FilterSpecialCharacters(_Tel);
         if (_User_LogIn_Name.Trim() != "")
             _User_LogIn_Name = FilterSpecialCharacters(_User_LogIn_Name);
-        if (_User_Pwd.Trim() != "")
-            _User_Pwd = FilterSpecialCharacters(_User_Pwd);
         if (_User_FirstName.Trim() != "")
             _User_FirstName = FilterSpecialCharacters(_User_FirstName);
         if (_User_LastName.Trim() != "")
@@ -539,12 +540,13 @@ public class cUSERS
     public bool Delete()
     {
         bool rtn = true;
+        SqlConnection cn = null;
         try
         {
             if (Validate_Before_Delete())
             {
                 _ErrorMessage = "";
-                SqlConnection cn = new SqlConnection(_ConnectionString);
+                cn = new SqlConnection(_ConnectionString);
                 SqlCommand cmd = new SqlCommand(_Delete_StoredProcedureName, cn);
                 cn.Open();
                 cmd.CommandType = CommandType.StoredProcedure;
@@ -558,6 +560,8 @@ public class cUSERS
         }
         catch
         {
+            if (cn != null)
+                cn.Close();
             rtn=false;
             _ErrorMessage = "حدث خطأ أثناء حذف البيانات من فضللك تأكد من البيانات وحاول لاحقا";
         }
@@ -583,12 +587,13 @@ public class cUSERS
     {
         
         bool rtn = true;
+        SqlConnection cn = null;
         try
         {
             if (Validate_Update())
             {
                 _ErrorMessage = "";
-                SqlConnection cn = new SqlConnection(_ConnectionString);
+                cn = new SqlConnection(_ConnectionString);
                 SqlCommand cmd = new SqlCommand(_Update_StoredProcedureName, cn);
                 cn.Open();
                 cmd.CommandType = CommandType.StoredProcedure;
@@ -744,6 +749,8 @@ public class cUSERS
         }
         catch
         {
+            if (cn != null)
+                cn.Close();
             rtn=false;
             _ErrorMessage = "حدث خطأ أثناء تعديل البيانات من فضللك تأكد من البيانات وحاول لاحقا";
         }
@@ -818,32 +825,32 @@ public class cUSERS
 	{
 		bool blnFilteration = false;
 		string strQry = "SELECT * FROM Users ";
-		if (_Users_PK.ToString() != "") {
+		if (_Users_PK != 0) {
 			strQry = strQry + " WHERE Users_PK=" + _Users_PK.ToString();
 			blnFilteration = true;
 		}
-		if (_City_FK.ToString() != "") {
+		if (_City_FK != 0) {
 			if (blnFilteration)
 				strQry = strQry + " AND City_FK=" + _City_FK.ToString();
             else
 				strQry = strQry + " WHERE City_FK=" + _City_FK.ToString();
 			blnFilteration = true;
 		}
-		if (_Country_FK.ToString() != "") {
+		if (_Country_FK != 0) {
 			if (blnFilteration)
 				strQry = strQry + " AND Country_FK=" + _Country_FK.ToString();
             else
 				strQry = strQry + " WHERE Country_FK=" + _Country_FK.ToString();
 			blnFilteration = true;
 		}
-		if (_Nationality_FK.ToString() != "") {
+		if (_Nationality_FK != 0) {
 			if (blnFilteration)
 				strQry = strQry + " AND Nationality_FK=" + _Nationality_FK.ToString();
             else
 				strQry = strQry + " WHERE Nationality_FK=" + _Nationality_FK.ToString();
 			blnFilteration = true;
 		}
-		if (_User_Type_FK.ToString() != "") {
+		if (_User_Type_FK != 0) {
 			if (blnFilteration)
 				strQry = strQry + " AND User_Type_FK=" + _User_Type_FK.ToString();
             else
@@ -948,6 +955,7 @@ public class cUSERS
         }
         catch (Exception exc)
         {
+            cn.Close();
             throw exc;
         }
     }
@@ -972,6 +980,7 @@ public class cUSERS
         }
         catch (Exception exc)
         {
+            cn.Close();
             throw exc;
         }
         return rtn;
@@ -1001,10 +1010,10 @@ public class cUSERS
             dr.Close();
             cn.Close();
         }
-        catch
+        catch (Exception exc)
         {
-            rtn.Text = "0";
-            rtn.Value = "0";
+            cn.Close();
+            throw exc;
         }
         return rtn;
     }
