@@ -13,7 +13,8 @@ namespace PharmacyDesktop
         /// <summary>
         /// Turns off every entry that EnableMenu can turn back on. It is used only for non-admin
         /// users. Parent menus such as Product, Inventory and Customer are left alone here, because
-        /// EnableMenu enables them together with their children.
+        /// EnableMenu enables them together with their children. Finance, Assets, Case Management
+        /// and HR are turned off here and EnableMenu turns them on with a granted child.
         /// </summary>
         private void disableMenus()
         {
@@ -99,6 +100,10 @@ namespace PharmacyDesktop
             newUserToolStripMenuItem.Enabled = false;
             usersListToolStripMenuItem.Enabled = false;
             toolStripMenuItem4.Enabled = false;
+            financeToolStripMenuItem.Enabled = false;
+            assetsToolStripMenuItem.Enabled = false;
+            cRMToolStripMenuItem.Enabled = false;
+            hRToolStripMenuItem3.Enabled = false;
 
 
 
@@ -127,8 +132,9 @@ namespace PharmacyDesktop
             // Keys 3 to 6 share the parent Product menu, so each also enables
             // newProductToolStripMenuItem. Without that, the child item would be enabled but
             // unreachable under a disabled parent. The same pattern holds for Inventory (7–9),
-            // Customer (10–12), Medical Company (13–14), Sales Agent (15–16), Contract (31–32),
-            // Salary (33–34) and User Management (39–40).
+            // Customer (10–12), Medical Company (13–14), Sales Agent (15–16), Finance (21–24),
+            // Assets (25–28), Case Management (29–30), HR (31–35) with Contract (31–32) and
+            // Salary (33–34), and User Management (39–40).
             if (User_Permissions_Forms_List_FK == "3")
             {
                 newProductToolStripMenuItem.Enabled = true;
@@ -225,18 +231,22 @@ namespace PharmacyDesktop
             //finance
             if (User_Permissions_Forms_List_FK == "21")
             {
+                financeToolStripMenuItem.Enabled = true;
                 chartOfAccountsToolStripMenuItem.Enabled = true;
             }
             if (User_Permissions_Forms_List_FK == "22")
             {
+                financeToolStripMenuItem.Enabled = true;
                 transferToolStripMenuItem.Enabled = true;
             }
             if (User_Permissions_Forms_List_FK == "23")
             {
+                financeToolStripMenuItem.Enabled = true;
                 newInvoiceToolStripMenuItem.Enabled = true;
             }
             if (User_Permissions_Forms_List_FK == "24")
             {
+                financeToolStripMenuItem.Enabled = true;
                 searchInvoiceToolStripMenuItem.Enabled = true;
             }
 
@@ -244,18 +254,22 @@ namespace PharmacyDesktop
             // assets
             if (User_Permissions_Forms_List_FK == "25")
             {
+                assetsToolStripMenuItem.Enabled = true;
                 newAssetTypeToolStripMenuItem.Enabled = true;
             }
             if (User_Permissions_Forms_List_FK == "26")
             {
+                assetsToolStripMenuItem.Enabled = true;
                 assetsTypesListToolStripMenuItem.Enabled = true;
             }
             if (User_Permissions_Forms_List_FK == "27")
             {
+                assetsToolStripMenuItem.Enabled = true;
                 newAssetToolStripMenuItem1.Enabled = true;
             }
             if (User_Permissions_Forms_List_FK == "28")
             {
+                assetsToolStripMenuItem.Enabled = true;
                 searchAssetsToolStripMenuItem.Enabled = true;
             }
 
@@ -263,37 +277,44 @@ namespace PharmacyDesktop
 
             if (User_Permissions_Forms_List_FK == "29")
             {
+                cRMToolStripMenuItem.Enabled = true;
                 newToolStripMenuItem5.Enabled = true;
             }
 
             if (User_Permissions_Forms_List_FK == "30")
             {
+                cRMToolStripMenuItem.Enabled = true;
                 listToolStripMenuItem1.Enabled = true;
             }
 
             if (User_Permissions_Forms_List_FK == "31")
             {
+                hRToolStripMenuItem3.Enabled = true;
                 contractToolStripMenuItem1.Enabled = true;
                 newToolStripMenuItem6.Enabled = true;
             }
             if (User_Permissions_Forms_List_FK == "32")
             {
+                hRToolStripMenuItem3.Enabled = true;
                 contractToolStripMenuItem1.Enabled = true;
                 listToolStripMenuItem2.Enabled = true;
             }
 
             if (User_Permissions_Forms_List_FK == "33")
             {
+                hRToolStripMenuItem3.Enabled = true;
                 salaryToolStripMenuItem.Enabled = true;
                 newPaymentToolStripMenuItem.Enabled = true;
             }
             if (User_Permissions_Forms_List_FK == "34")
             {
+                hRToolStripMenuItem3.Enabled = true;
                 salaryToolStripMenuItem.Enabled = true;
                 searchToolStripMenuItem5.Enabled = true;
             }
             if (User_Permissions_Forms_List_FK == "35")
             {
+                hRToolStripMenuItem3.Enabled = true;
                 newToolStripMenuItem7.Enabled = true;
             }
             //Reports
@@ -432,9 +453,9 @@ namespace PharmacyDesktop
         /// </summary>
         private void loadSystemLanguage()
         {
+            Microsoft.Win32.RegistryKey m_reg = null;
             try
             {
-                Microsoft.Win32.RegistryKey m_reg;
                 m_reg = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("SOFTWARE\\VisitClinic");
 
                 if (m_reg != null)
@@ -449,14 +470,14 @@ namespace PharmacyDesktop
                     {
                         changeLanguageToEnglish();
                     }
-                    // Close is reached only when no exception was thrown before it. After a
-                    // failure, the key is left to be released by the runtime.
                     m_reg.Close();
                 }
             }
             catch
             {
-
+                // A failure before Close above still releases the key.
+                if (m_reg != null)
+                    m_reg.Close();
             }
 
 

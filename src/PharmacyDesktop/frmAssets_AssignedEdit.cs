@@ -105,13 +105,14 @@ namespace PharmacyDesktop
         /// </summary>
         private void loadSystemLanguage()
         {
+            Microsoft.Win32.RegistryKey key = null;
             try
             {
-                Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("SOFTWARE\\VisitClinic");
+                key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("SOFTWARE\\VisitClinic");
                 if (key != null)
                 {
                     // If the Language value is missing, GetValue returns null and ToString throws;
-                    // the empty catch swallows it and the labels stay English.
+                    // the catch closes the key and the labels stay English.
                     if (key.GetValue("Language").ToString() == "Arabic")
                     {
                         changeLanguageToArabic();
@@ -120,7 +121,11 @@ namespace PharmacyDesktop
                     key.Close();
                 }
             }
-            catch { }   
+            catch
+            {
+                if (key != null)
+                    key.Close();
+            }
         }
         /// <summary>
         /// Replaces the caption, group title, button text and field labels with the Arabic text.
@@ -368,7 +373,8 @@ namespace PharmacyDesktop
                             cmd.Parameters.Add("@User_FK", OleDbType.Integer).Value = myClass.Users_PK;
                             item = (ListItem)ddlCompany.SelectedItem;
                             cmd.Parameters.Add("@Company_FK", OleDbType.Integer).Value = item.Value;
-                            item = (ListItem)ddlAssignedToUser_FK.SelectedItem;
+                            // The asset is now held by the To employee.
+                            item = (ListItem)ddlToEmployee.SelectedItem;
                             cmd.Parameters.Add("@AssignedToUser_FK", OleDbType.Integer).Value = item.Value;
                             cmd.Parameters.Add("@Asset_Name", OleDbType.VarChar).Value = txtAsset_Name.Text.Trim();
                             cmd.Parameters.Add("@Model_Info", OleDbType.VarChar).Value = txtModel_Info.Text.Trim();
@@ -393,7 +399,7 @@ namespace PharmacyDesktop
                                 item = (ListItem)ddlAssignedToUser_FK.SelectedItem;
                                 // This insert opens its own connection after the update has been
                                 // committed, so if it throws, the asset change above still stands.
-                                save_Assign_History(Assets_FK, myClass.Users_PK, item.Value);
+                                save_Assign_History(Assets_FK, item.Value, ((ListItem)ddlToEmployee.SelectedItem).Value);
                                 MessageBox.Show("Asset updated successfully.", "Visit Clinic - Pharmacy", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                                 // Disabling Save after success means a second edit needs the form
                                 // to be reopened.
@@ -408,24 +414,28 @@ namespace PharmacyDesktop
             }
         }
         /// <summary>
-        /// Writes one reassignment row: the From side comes from the From Employee list, the To
-        /// side from the To Employee list, and CreatedDate from the local clock at save time.
+        /// Writes one reassignment row: the From and To employees the caller passes (the From
+        /// Employee and To Employee lists), and CreatedDate from the local clock at save time.
         /// </summary>
         private void save_Assign_History(string Assets_FK, string From_User_FK, string To_User_FK)
         {
-            ListItem item = new ListItem();
             OleDbConnection con = new OleDbConnection(myClass.accessConnectionString);
             con.Open();
             OleDbCommand cmd = new OleDbCommand("INSERT INTO Assets_Assigned (Assets_FK   ,From_User_FK , To_User_FK,CreatedDate )  VALUES (?,?,?,? )", con);
             cmd.CommandType = CommandType.Text;
             cmd.Parameters.Add("@Assets_FK", OleDbType.Integer).Value = Assets_FK;
-            item = (ListItem)ddlAssignedToUser_FK.SelectedItem;
-            cmd.Parameters.Add("@From_User_FK", OleDbType.Integer).Value = item.Value;
-            item = (ListItem)ddlToEmployee.SelectedItem;
-            cmd.Parameters.Add("@To_User_FK", OleDbType.Integer).Value = item.Value;
+            cmd.Parameters.Add("@From_User_FK", OleDbType.Integer).Value = From_User_FK;
+            cmd.Parameters.Add("@To_User_FK", OleDbType.Integer).Value = To_User_FK;
             cmd.Parameters.Add("@CreatedDate", OleDbType.Date).Value = DateTime.Now.ToString();
-            int op = cmd.ExecuteNonQuery();
-            con.Close();
+            // The connection is closed whether the insert succeeds or fails.
+            try
+            {
+                int op = cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                con.Close();
+            }
         }
         /// <summary>
         /// Every check runs and any single failure makes the result false. The three lists must be

@@ -49,8 +49,8 @@ namespace PharmacyDesktop
                         cmd.Parameters.Add("@Company_Website", OleDbType.VarChar).Value = FilterSpecialCharacters(txtCompany_Website.Text.Trim());
                         cmd.Parameters.Add("@Company_EMail", OleDbType.VarChar).Value = FilterSpecialCharacters(txtCompany_EMail.Text.Trim());
 
-                        // Requires a country to be selected, since the selected combo item is cast
-                        // to ListItem and its Value is bound as Country_FK.
+                        // validate_data has made sure a country is selected; the selected combo item
+                        // is cast to ListItem and its Value is bound as Country_FK.
                         ListItem element = new ListItem();
                         element = (ListItem)ddlCountry_FK.SelectedItem;
                         cmd.Parameters.Add("@Country_FK", OleDbType.BigInt).Value = element.Value;
@@ -83,23 +83,25 @@ namespace PharmacyDesktop
         }
 
         /// <summary>
-        /// Requires name, e-mail, mobile, tel and fax to be non-blank after trimming. Every check
-        /// runs, so any blank field gives false without saying which. Website and country are not
-        /// checked here.
+        /// Requires name, e-mail, mobile, tel and fax to be non-blank once the characters Save strips
+        /// are removed, and a country to be selected. Every check runs, so any missing field gives
+        /// false without saying which. Website is not checked here.
         /// </summary>
         private bool validate_data()
         {
             bool Status = true;
 
-            if (txtCompany_Name.Text.Trim() == "")
+            if (FilterSpecialCharacters(txtCompany_Name.Text) == "")
                 Status = false;
-            if (txtCompany_EMail.Text.Trim() == "")
+            if (FilterSpecialCharacters(txtCompany_EMail.Text) == "")
                 Status = false;
-            if (txtCompany_Mobile.Text.Trim() == "")
+            if (FilterSpecialCharacters(txtCompany_Mobile.Text) == "")
                 Status = false;
-            if (txtCompany_Tel.Text.Trim() == "")
+            if (FilterSpecialCharacters(txtCompany_Tel.Text) == "")
                 Status = false;
-            if (txtCompany_Fax.Text.Trim() == "")
+            if (FilterSpecialCharacters(txtCompany_Fax.Text) == "")
+                Status = false;
+            if (ddlCountry_FK.SelectedItem == null)
                 Status = false;
 
             return Status;
@@ -183,13 +185,15 @@ namespace PharmacyDesktop
 
         /// <summary>
         /// Reads Language under HKCU\SOFTWARE\VisitClinic. A missing key leaves English. A missing
-        /// value makes ToString throw, and the empty catch leaves English in that case too.
+        /// value makes ToString throw, and the catch closes the key and leaves English in that case
+        /// too.
         /// </summary>
         private void loadSystemLanguage()
         {
+            RegistryKey RK = null;
             try
             {
-                RegistryKey RK = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\VisitClinic");
+                RK = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\VisitClinic");
                 if (RK != null)
                 {
                     if (RK.GetValue("Language").ToString() == "Arabic")
@@ -202,6 +206,8 @@ namespace PharmacyDesktop
             }
             catch
             {
+                if (RK != null)
+                    RK.Close();
             }
         }
 

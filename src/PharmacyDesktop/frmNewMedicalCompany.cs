@@ -65,11 +65,13 @@ namespace PharmacyDesktop
 
         private void loadSystemLanguage()
         {
-            // A missing Language value makes ToString throw NullReferenceException. The empty
-            // catch keeps the designer's English text in that case and on any registry error.
+            // A missing Language value makes ToString throw NullReferenceException. The catch
+            // closes the key and keeps the designer's English text in that case and on any
+            // registry error.
+            RegistryKey registryKey = null;
             try
             {
-                RegistryKey registryKey = Registry.CurrentUser.OpenSubKey("SOFTWARE\\VisitClinic");
+                registryKey = Registry.CurrentUser.OpenSubKey("SOFTWARE\\VisitClinic");
                 if (registryKey != null)
                 {
                     if (registryKey.GetValue("Language").ToString() == "Arabic")
@@ -82,6 +84,8 @@ namespace PharmacyDesktop
             }
             catch
             {
+                if (registryKey != null)
+                    registryKey.Close();
             }
         }
 
@@ -154,10 +158,18 @@ namespace PharmacyDesktop
                         FilterSpecialCharacters(txtCompany_Tel.Text.Trim());
                     oleDbCommand.Parameters.Add(new OleDbParameter("@Company_Fax", OleDbType.VarChar)).Value =
                         FilterSpecialCharacters(txtCompany_Fax.Text.Trim());
-                    int num = oleDbCommand.ExecuteNonQuery();
+                    int num;
                     // The connection is closed before the result is checked, so the success
-                    // message and Save state do not depend on an open connection.
-                    oleDbConnection.Close();
+                    // message and Save state do not depend on an open connection, and it is closed
+                    // as well when the insert fails.
+                    try
+                    {
+                        num = oleDbCommand.ExecuteNonQuery();
+                    }
+                    finally
+                    {
+                        oleDbConnection.Close();
+                    }
                     // When zero rows are affected, no message is shown and Save stays enabled.
                     if (num >= 1)
                     {
@@ -172,22 +184,22 @@ namespace PharmacyDesktop
         }
 
         /// <summary>
-        /// All five text boxes are checked before any flag is returned, so one false anywhere fails
-        /// the whole check. Website and country are not checked here, although pressing Enter in
-        /// the website box still asks for a value.
+        /// All five text boxes are checked, once the characters Save strips are removed, before any
+        /// flag is returned, so one false anywhere fails the whole check. Website and country are
+        /// not checked here, although pressing Enter in the website box still asks for a value.
         /// </summary>
         private bool validate_data()
         {
             bool flag = true;
-            if (txtCompany_Name.Text.Trim() == "")
+            if (FilterSpecialCharacters(txtCompany_Name.Text) == "")
                 flag = false;
-            if (txtCompany_EMail.Text.Trim() == "")
+            if (FilterSpecialCharacters(txtCompany_EMail.Text) == "")
                 flag = false;
-            if (txtCompany_Mobile.Text.Trim() == "")
+            if (FilterSpecialCharacters(txtCompany_Mobile.Text) == "")
                 flag = false;
-            if (txtCompany_Tel.Text.Trim() == "")
+            if (FilterSpecialCharacters(txtCompany_Tel.Text) == "")
                 flag = false;
-            if (txtCompany_Fax.Text.Trim() == "")
+            if (FilterSpecialCharacters(txtCompany_Fax.Text) == "")
                 flag = false;
             return flag;
         }

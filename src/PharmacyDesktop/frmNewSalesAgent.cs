@@ -83,16 +83,17 @@ namespace PharmacyDesktop
         //********* loadSystemLanguage *********
         private void loadSystemLanguage()
         {
+            RegistryKey reg = null;
             try
             {
                 // OpenSubKey returns null when the key is absent, which means no saved preference,
                 // so the form stays in English.
-                RegistryKey reg = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\VisitClinic");
+                reg = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\VisitClinic");
                 if (reg != null)
                 {
                     // If the key exists but has no Language value, GetValue returns null and
-                    // ToString throws. The empty catch then leaves the form in English, and
-                    // reg.Close is not reached.
+                    // ToString throws. The catch then closes the key and leaves the form in
+                    // English.
                     if (reg.GetValue("Language").ToString() == "Arabic")
                     {
                         changeLanguageToArabic();
@@ -101,7 +102,11 @@ namespace PharmacyDesktop
                     reg.Close();
                 }
             }
-            catch { }
+            catch
+            {
+                if (reg != null)
+                    reg.Close();
+            }
         }
 
         //********* changeLanguageToArabic *********
@@ -167,9 +172,16 @@ namespace PharmacyDesktop
 
             // A single-row INSERT, so 1 means the agent was stored. Anything less shows no message
             // and leaves Save enabled.
-            int numOfRowsAffected = myCommand.ExecuteNonQuery();
-
-            myConnection.Close();
+            // The connection is closed whether the insert succeeds or fails.
+            int numOfRowsAffected;
+            try
+            {
+                numOfRowsAffected = myCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                myConnection.Close();
+            }
 
             //if insert is ok
             if (numOfRowsAffected >= 1)
@@ -190,19 +202,19 @@ namespace PharmacyDesktop
         {
             bool fieldsFull;
             fieldsFull = true;
-            // Fields are checked after Trim but before FilterSpecialCharacters, so a name such as
-            // "##" passes here and is saved as an empty string.
-            if (txtSales_Agent_Name.Text.Trim() == "")
+            // Fields are checked as Save stores them, after FilterSpecialCharacters, so a name such
+            // as "##" counts as missing.
+            if (FilterSpecialCharacters(txtSales_Agent_Name.Text) == "")
             {
                 fieldsFull = false;
             }
 
-            if (txtSales_Agent_Mobile.Text.Trim() == "")
+            if (FilterSpecialCharacters(txtSales_Agent_Mobile.Text) == "")
             {
                 fieldsFull = false;
             }
 
-            if (txtSales_Agent_EMail.Text.Trim() == "")
+            if (FilterSpecialCharacters(txtSales_Agent_EMail.Text) == "")
             {
                 fieldsFull = false;
             }

@@ -72,7 +72,7 @@ namespace PharmacyDesktop
 
         void loadSystemLanguage()
         {
-            RegistryKey rk;
+            RegistryKey rk = null;
 
             try
             {
@@ -80,9 +80,8 @@ namespace PharmacyDesktop
 
                 if (rk != null)
                 {
-                    // If the Language value is absent, the exception is swallowed by the empty
-                    // catch and the labels stay English. Any value other than "Arabic" also keeps
-                    // English.
+                    // If the Language value is absent, the catch closes the key and the labels
+                    // stay English. Any value other than "Arabic" also keeps English.
                     if (rk.GetValue("Language").ToString() == "Arabic")
                     {
                         changeLanguageToArabic() ;
@@ -94,6 +93,8 @@ namespace PharmacyDesktop
             }
             catch
             {
+                if (rk != null)
+                    rk.Close();
             }
         }
 
@@ -128,8 +129,8 @@ namespace PharmacyDesktop
                             // Parameters.Add calls below must follow the order of the ? marks
                             // here, with the key last.
                             cmd.CommandText = "update Sales_Agent set Sales_Agent_Name=? ,Sales_Agent_Mobile =? ,Sales_Agent_EMail=? ,Company_FK=?  where Sales_Agent_PK=?";
-                            // Validation checks the raw text, so a field holding only filtered
-                            // characters, such as "()", passes and is stored as an empty string.
+                            // Validation checks the text as it is stored here, so a field holding
+                            // only filtered characters, such as "()", counts as missing.
                             cmd.Parameters.Add(new OleDbParameter("@Sales_Agent_Name", OleDbType.VarChar)).Value = FilterSpecialCharacters(txtSales_Agent_Name.Text.Trim());
                             cmd.Parameters.Add(new OleDbParameter("@Sales_Agent_Mobile", OleDbType.VarChar)).Value = FilterSpecialCharacters(txtSales_Agent_Mobile.Text.Trim());
                             cmd.Parameters.Add(new OleDbParameter("@Sales_Agent_EMail", OleDbType.VarChar)).Value = FilterSpecialCharacters(txtSales_Agent_EMail.Text.Trim());
@@ -170,15 +171,15 @@ namespace PharmacyDesktop
             // company choice and the e-mail format are not checked.
             bool result = true;
 
-            if (txtSales_Agent_Name.Text.Trim() == "")
+            if (FilterSpecialCharacters(txtSales_Agent_Name.Text) == "")
             {
                 result = false;
             }
-            if (txtSales_Agent_Mobile.Text.Trim() == "")
+            if (FilterSpecialCharacters(txtSales_Agent_Mobile.Text) == "")
             {
                 result = false;
             }
-            if (txtSales_Agent_EMail.Text.Trim() == "")
+            if (FilterSpecialCharacters(txtSales_Agent_EMail.Text) == "")
             {
                 result = false;
             }

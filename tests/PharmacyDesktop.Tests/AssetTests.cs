@@ -93,6 +93,7 @@ namespace PharmacyDesktop.Tests
             }
             Assert.Equal(2, Priv.Get<DataGridView>(edit, "dataGridView1").Rows.Count);
             Assert.Equal("Omar Nabil", Db.Scalar("select To_User from vw_Assets_Assigned_List where Assets_FK=1 order by CreatedDate desc"));
+            Assert.Equal("3", Db.Scalar("select AssignedToUser_FK from Assets where Assets_PK=1"));
             main.Hide();
         }
 

@@ -66,6 +66,16 @@ namespace PharmacyDesktop.Tests
                 Assert.Equal("Medical company updated successfully.", d.Last);
             }
             Assert.Equal("Pharco Pharmaceuticals", Db.Scalar("select Company_Name from Mecial_Companies where Mecial_Companies_PK=1"));
+
+            // a company whose country is no longer active opens with no country chosen
+            Db.Execute("update Lookup_Countries set IsActive=0 where Country_PK=1");
+            Ui.Search(search, "eva");
+            Ui.DoubleClick(search, 0);
+            using (var d = new Dialogs())
+            {
+                Priv.Click(Ui.Child<frmMedicalCompanyEdit_Form>(main), "btnSave_Click");
+                Assert.Equal("Please fill the missing information's.", d.Last);
+            }
             main.Hide();
         }
 
