@@ -195,6 +195,7 @@ public class cINVENTORY_TRANSACTION
     public bool Insert()
     {
         bool _result = true;
+        SqlConnection myConn = null;
         try
         {
             if (Validate_Insert())
@@ -204,7 +205,7 @@ public class cINVENTORY_TRANSACTION
                 _ErrorMessage = "";
                 // The connection string and procedure name must be set beforehand; an empty value
                 // fails on open or execute and is reported through the catch.
-                SqlConnection myConn = new SqlConnection(_ConnectionString);
+                myConn = new SqlConnection(_ConnectionString);
                 SqlCommand myCmd = new SqlCommand(_Insert_StoredProcedureName, myConn);
 
                 // Mark the Command as a SPROC
@@ -297,8 +298,7 @@ public class cINVENTORY_TRANSACTION
                     myCmd.Parameters["@Quantity"].Value = _Quantity;
                 }
                 myCmd.ExecuteNonQuery();
-                // The connection is closed only on the success path; on an exception the close is
-                // skipped and the connection is left to be collected.
+                // On an exception the catch below closes the connection.
                 myConn.Close();
                 _result = true;
                 _ErrorMessage = "تم إدخال البيانات بنجاح";
@@ -306,6 +306,8 @@ public class cINVENTORY_TRANSACTION
         }
         catch
         {
+            if (myConn != null)
+                myConn.Close();
             // Every exception is reduced to a fixed status message, so the original error text is
             // not available to the caller.
             _result = false;
@@ -399,12 +401,13 @@ public class cINVENTORY_TRANSACTION
     public bool Delete()
     {
         bool _result = true;
+        SqlConnection myConn = null;
         try
         {
             if (Validate_Before_Delete())
             {
                 _ErrorMessage = "";
-                SqlConnection myConn = new SqlConnection(_ConnectionString);
+                myConn = new SqlConnection(_ConnectionString);
                 SqlCommand myCmd = new SqlCommand(_Delete_StoredProcedureName, myConn);
 
                 // Mark the Command as a SPROC
@@ -422,6 +425,8 @@ public class cINVENTORY_TRANSACTION
         }
         catch
         {
+            if (myConn != null)
+                myConn.Close();
             _result = false;
             _ErrorMessage = "حدث خطأ أثناء حذف البيانات من فضللك تأكد من البيانات وحاول لاحقا";
         }
@@ -449,12 +454,13 @@ public class cINVENTORY_TRANSACTION
     public bool Update()
     {
         bool _result = true;
+        SqlConnection myConn = null;
         try
         {
             if (Validate_Update())
             {
                 _ErrorMessage = "";
-                SqlConnection myConn = new SqlConnection(_ConnectionString);
+                myConn = new SqlConnection(_ConnectionString);
                 SqlCommand myCmd = new SqlCommand(_Update_StoredProcedureName, myConn);
 
                 // Mark the Command as a SPROC
@@ -560,6 +566,8 @@ public class cINVENTORY_TRANSACTION
         }
         catch
         {
+            if (myConn != null)
+                myConn.Close();
             _result = false;
             _ErrorMessage = "حدث خطأ أثناء تعديل البيانات من فضللك تأكد من البيانات وحاول لاحقا";
         }
@@ -657,8 +665,8 @@ public class cINVENTORY_TRANSACTION
     }
 
     /// <summary>
-    /// Every field contributes a filter, so a freshly created object with default zeros yields
-    /// conditions such as Company_FK=0 rather than an unfiltered select.
+    /// Only the fields that were set contribute a filter: a numeric field left at 0 adds none, so a
+    /// freshly created object yields an unfiltered select.
     /// </summary>
     public string getSearchQueryString()
     {
@@ -669,12 +677,12 @@ public class cINVENTORY_TRANSACTION
 
         // Each clause starts with WHERE when it is the first filter and with AND afterwards;
         // _where records whether any filter has been appended so far.
-        if (this._Inventory_Transaction_PK.ToString() != "")
+        if (this._Inventory_Transaction_PK != 0)
         {
             _sQuery = _sQuery + " WHERE Inventory_Transaction_PK=" + this._Inventory_Transaction_PK;
             _where = true;
         }
-        if (this._Company_FK.ToString() != "")
+        if (this._Company_FK != 0)
         {
             if (_where)
             {
@@ -686,7 +694,7 @@ public class cINVENTORY_TRANSACTION
             }
             _where = true;
         }
-        if (this._POS_desktop_FK.ToString() != "")
+        if (this._POS_desktop_FK != 0)
         {
             if (_where)
             {
@@ -698,7 +706,7 @@ public class cINVENTORY_TRANSACTION
             }
             _where = true;
         }
-        if (this._POS_FK.ToString() != "")
+        if (this._POS_FK != 0)
         {
             if (_where)
             {
@@ -710,7 +718,7 @@ public class cINVENTORY_TRANSACTION
             }
             _where = true;
         }
-        if (this._Table_1_FK.ToString() != "")
+        if (this._Table_1_FK != 0)
         {
             if (_where)
             {
@@ -722,7 +730,7 @@ public class cINVENTORY_TRANSACTION
             }
             _where = true;
         }
-        if (this._Table_2_FK.ToString() != "")
+        if (this._Table_2_FK != 0)
         {
             if (_where)
             {
@@ -734,7 +742,7 @@ public class cINVENTORY_TRANSACTION
             }
             _where = true;
         }
-        if (this._User_FK.ToString() != "")
+        if (this._User_FK != 0)
         {
             if (_where)
             {
@@ -761,7 +769,7 @@ public class cINVENTORY_TRANSACTION
             }
             _where = true;
         }
-        if (this._Inventory_Form_Name_FK.ToString() != "")
+        if (this._Inventory_Form_Name_FK != 0)
         {
             if (_where)
             {
@@ -773,7 +781,7 @@ public class cINVENTORY_TRANSACTION
             }
             _where = true;
         }
-        if (this._Quantity.ToString() != "")
+        if (this._Quantity != 0)
         {
             if (_where)
             {
@@ -819,6 +827,7 @@ public class cINVENTORY_TRANSACTION
         }
         catch (Exception exc)
         {
+            ConnectionString.Close();
             // Rethrowing with throw exc resets the stack trace to this method.
             throw exc;
         }
@@ -833,8 +842,8 @@ public class cINVENTORY_TRANSACTION
         string _out = "";
 
         SqlConnection myConnection = new SqlConnection(this.ConnectionString);
-        // The query text is run as given, and a failure is rethrown to the caller after the
-        // connection may already be open.
+        // The query text is run as given, and a failure is rethrown to the caller once the
+        // connection is closed.
         SqlCommand myCommand = new SqlCommand(strQuery.Trim(), myConnection);
         try
         {
@@ -857,6 +866,7 @@ public class cINVENTORY_TRANSACTION
         }
         catch (Exception exc)
         {
+            myConnection.Close();
             throw exc;
         }
         return _out;
@@ -875,8 +885,8 @@ public class cINVENTORY_TRANSACTION
         {
             myConnection.Open();
             SqlDataReader myReader = myCommand.ExecuteReader();
-            // Text and value start as "0" so the item carries that default on every path,
-            // including when a column lookup throws and the catch takes over.
+            // Text and value start as "0" so the item carries that default when no row comes
+            // back; a failure is rethrown to the caller once the connection is closed.
             _ls.Text = "0";
             _ls.Value = "0";
             if (myReader.HasRows)
@@ -896,10 +906,10 @@ public class cINVENTORY_TRANSACTION
             myReader.Close();
             myConnection.Close();
         }
-        catch
+        catch (Exception exc)
         {
-            _ls.Text = "0";
-            _ls.Value = "0";
+            myConnection.Close();
+            throw exc;
         }
 
         return _ls;

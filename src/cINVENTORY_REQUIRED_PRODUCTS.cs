@@ -138,14 +138,15 @@ public class cINVENTORY_REQUIRED_PRODUCTS
     public bool Insert()
     {
         bool Chck = true;
+        System.Data.SqlClient.SqlConnection Conn = null;
         try
         {
             if (Validate_Insert() == true)
             {
                 _ErrorMessage = "";
-                // If Open, a parameter or ExecuteNonQuery throws, the catch returns false with the
-                // failure message, and the connection is not closed there.
-                System.Data.SqlClient.SqlConnection Conn = new System.Data.SqlClient.SqlConnection(_ConnectionString);
+                // If Open, a parameter or ExecuteNonQuery throws, the catch closes the connection
+                // and returns false with the failure message.
+                Conn = new System.Data.SqlClient.SqlConnection(_ConnectionString);
                 System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(_Insert_StoredProcedureName, Conn);
                 Conn.Open();
                 cmd.CommandType = CommandType.StoredProcedure;
@@ -207,6 +208,8 @@ public class cINVENTORY_REQUIRED_PRODUCTS
         }
         catch
         {
+            if (Conn != null)
+                Conn.Close();
             Chck = false;
             _ErrorMessage = "حدث خطأ أثناء إدخال البيانات من فضللك تأكد من البيانات وحاول لاحقا";
         }
@@ -268,12 +271,13 @@ public class cINVENTORY_REQUIRED_PRODUCTS
     public bool Delete()
     {
         bool Chck = true;
+        System.Data.SqlClient.SqlConnection Conn = null;
         try
         {
             if (Validate_Before_Delete() == true)
             {
                 _ErrorMessage = "";
-                System.Data.SqlClient.SqlConnection Conn = new System.Data.SqlClient.SqlConnection(_ConnectionString);
+                Conn = new System.Data.SqlClient.SqlConnection(_ConnectionString);
                 System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(_Delete_StoredProcedureName, Conn);
                 Conn.Open();
                 cmd.CommandType = CommandType.StoredProcedure;
@@ -289,6 +293,8 @@ public class cINVENTORY_REQUIRED_PRODUCTS
         }
         catch
         {
+            if (Conn != null)
+                Conn.Close();
             Chck = false;
             _ErrorMessage = "حدث خطأ أثناء حذف البيانات من فضللك تأكد من البيانات وحاول لاحقا";
         }
@@ -315,12 +321,13 @@ public class cINVENTORY_REQUIRED_PRODUCTS
     public bool Update()
     {
         bool Chck = true;
+        System.Data.SqlClient.SqlConnection Conn = null;
         try
         {
             if (Validate_Update() == true)
             {
                 _ErrorMessage = "";
-                System.Data.SqlClient.SqlConnection Conn = new System.Data.SqlClient.SqlConnection(_ConnectionString);
+                Conn = new System.Data.SqlClient.SqlConnection(_ConnectionString);
                 System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(_Update_StoredProcedureName, Conn);
                 Conn.Open();
                 cmd.CommandType = CommandType.StoredProcedure;
@@ -390,6 +397,8 @@ public class cINVENTORY_REQUIRED_PRODUCTS
         }
         catch
         {
+            if (Conn != null)
+                Conn.Close();
             Chck = false;
             _ErrorMessage = "حدث خطأ أثناء تعديل البيانات من فضللك تأكد من البيانات وحاول لاحقا";
         }
@@ -466,17 +475,15 @@ public class cINVENTORY_REQUIRED_PRODUCTS
         String flgWhere = "FALSE";
         //----------------
         String strQueryString = "SELECT * FROM Inventory_Required_Products ";
-        // Always true for an Int32, so all six conditions are always added. Fields left at 0
-        // filter on 0. With only Company_FK = 5 set, the result is "SELECT * FROM
-        // Inventory_Required_Products  WHERE Inventory_Required_Products_PK=0 AND Company_FK=5 AND
-        // Table_1_FK=0 AND Table_2_FK=0 AND User_FK=0 AND Inventory_Form_Name_FK=0".
-        if (_Inventory_Required_Products_PK.ToString() != "")
+        // Fields left at 0 add no condition. With only Company_FK = 5 set, the result is
+        // "SELECT * FROM Inventory_Required_Products  WHERE Company_FK=5".
+        if (_Inventory_Required_Products_PK != 0)
         {
             strQueryString += " WHERE Inventory_Required_Products_PK=" + _Inventory_Required_Products_PK.ToString();
             flgWhere = "TRUE";
         }
         //------------------
-        if (_Company_FK.ToString() != "")
+        if (_Company_FK != 0)
         {
             if (flgWhere == "TRUE")
             {
@@ -489,7 +496,7 @@ public class cINVENTORY_REQUIRED_PRODUCTS
             flgWhere = "TRUE";
         }
         //------------------
-        if (_Table_1_FK.ToString() != "")
+        if (_Table_1_FK != 0)
         {
             if (flgWhere == "TRUE")
             {
@@ -502,7 +509,7 @@ public class cINVENTORY_REQUIRED_PRODUCTS
             flgWhere = "TRUE";
         }
         //------------------
-        if (_Table_2_FK.ToString() != "")
+        if (_Table_2_FK != 0)
         {
             if (flgWhere == "TRUE")
             {
@@ -515,7 +522,7 @@ public class cINVENTORY_REQUIRED_PRODUCTS
             flgWhere = "TRUE";
         }
         //------------------
-        if (_User_FK.ToString() != "")
+        if (_User_FK != 0)
         {
             if (flgWhere == "TRUE")
             {
@@ -528,7 +535,7 @@ public class cINVENTORY_REQUIRED_PRODUCTS
             flgWhere = "TRUE";
         }
         //------------------
-        if (_Inventory_Form_Name_FK.ToString() != "")
+        if (_Inventory_Form_Name_FK != 0)
         {
             if (flgWhere == "TRUE")
             {
@@ -573,6 +580,7 @@ public class cINVENTORY_REQUIRED_PRODUCTS
         }
         catch (Exception exp)
         {
+            Conn.Close();
             throw exp;
         }
     }
@@ -603,6 +611,7 @@ public class cINVENTORY_REQUIRED_PRODUCTS
         }
         catch (Exception exp)
         {
+            myConn.Close();
             throw exp;
         }
         return strReturnValue;
@@ -619,8 +628,8 @@ public class cINVENTORY_REQUIRED_PRODUCTS
             myConn.Open();
             System.Data.SqlClient.SqlDataReader myReader = myCmd.ExecuteReader();
 
-            // Every failure, including a bad query, a missing column or a connection error, gives
-            // an item with Text and Value both "0", the same as no rows.
+            // No rows give an item with Text and Value both "0". A failure, such as a bad query, a
+            // missing column or a connection error, reaches the caller.
             myReturnValue.Text = "0";
             myReturnValue.Value = "0";
             if (myReader.HasRows == true)
@@ -639,10 +648,10 @@ public class cINVENTORY_REQUIRED_PRODUCTS
             myReader.Close();
             myConn.Close();
         }
-        catch
+        catch (Exception exp)
         {
-            myReturnValue.Text = "0";
-            myReturnValue.Value = "0";
+            myConn.Close();
+            throw exp;
         }
         return myReturnValue;
     }

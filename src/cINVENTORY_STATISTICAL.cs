@@ -41,8 +41,8 @@ public class cINVENTORY_STATISTICAL
 	/// </summary>
 	private string _Delete_StoredProcedureName = "";
     /// <summary>
-    /// Every key and quantity field starts at 0, so a field the caller never sets is still sent or
-    /// searched as 0, not as NULL.
+    /// Every key and quantity field starts at 0, so a field the caller never sets is still sent as
+    /// 0, not as NULL; the search leaves it out.
     /// </summary>
     private int _Inventory_Statistical_PK = 0;
 
@@ -306,6 +306,7 @@ public class cINVENTORY_STATISTICAL
 		// Any exception, whether from validation, the connection or the procedure, is turned into
 		// a false result plus the Arabic failure text in Message, so callers must check the return
 		// value.
+		SqlConnection con = null;
 		try
 		{
 			//Validate Input Values Befor Insert
@@ -315,7 +316,7 @@ public class cINVENTORY_STATISTICAL
 				_ErrorMessage = "";
 				
 				//create connection object
-				SqlConnection con = new SqlConnection(_ConnectionString);
+				con = new SqlConnection(_ConnectionString);
 				
 				//create command object
 				SqlCommand cmd = new SqlCommand(_Insert_StoredProcedureName, con);
@@ -391,6 +392,8 @@ public class cINVENTORY_STATISTICAL
 		}
 		catch
 		{
+			if (con != null)
+				con.Close();
 			// Initial Setting
 			RecordInserted=false;
 			// Failure text for the user. The exception itself is dropped here.
@@ -471,6 +474,7 @@ public class cINVENTORY_STATISTICAL
 		// Starts as true, so a false return only comes from the catch block. If validation refuses
 		// the delete, the method still returns true and Message holds the refusal text.
 		bool RecordDeleted=true;
+		SqlConnection con = null;
 		try
 		{
 			//Validate Input Values Befor Delete
@@ -480,7 +484,7 @@ public class cINVENTORY_STATISTICAL
 				_ErrorMessage = "";
 				
 				//create connection object
-				SqlConnection con = new SqlConnection(_ConnectionString);
+				con = new SqlConnection(_ConnectionString);
 				
 				//create command object
 				SqlCommand cmd = new SqlCommand(_Delete_StoredProcedureName, con);
@@ -512,6 +516,8 @@ public class cINVENTORY_STATISTICAL
 		}
 		catch
 		{
+			if (con != null)
+				con.Close();
 			// Initial Setting
 			RecordDeleted=false;
 			_ErrorMessage ="حدث خطأ أثناء حذف البيانات من فضللك تأكد من البيانات وحاول لاحقا";
@@ -555,6 +561,7 @@ public class cINVENTORY_STATISTICAL
 		// As with Delete, a refused validation still returns true, with the error text left in
 		// Message.
 		bool RecordUpdated=true;
+		SqlConnection con = null;
 		try
 		{
 			//Validate Input Values Befor Update
@@ -564,7 +571,7 @@ public class cINVENTORY_STATISTICAL
 				_ErrorMessage = "";
 				
 				//create connection object
-				SqlConnection con = new SqlConnection(_ConnectionString);
+				con = new SqlConnection(_ConnectionString);
 				
 				//create command object
 				SqlCommand cmd = new SqlCommand(_Update_StoredProcedureName, con);
@@ -640,6 +647,8 @@ public class cINVENTORY_STATISTICAL
 		}
 		catch(Exception ex)
 		{
+			if (con != null)
+				con.Close();
 			// Initial Setting
 			RecordUpdated=false;
 			_ErrorMessage ="حدث خطأ أثناء تعديل البيانات من فضللك تأكد من البيانات وحاول لاحقا";
@@ -660,6 +669,7 @@ public class cINVENTORY_STATISTICAL
 		// Table_1_FK, Table_2_FK, Company_FK and Remaining_Products_Quantity. The procedure set in
 		// Update_StoredProcedureName must accept exactly this set when this method is used.
 		bool RecordUpdated=true;
+		SqlConnection con = null;
 		try
 		{
 			//Validate Input Values Befor Update
@@ -669,7 +679,7 @@ public class cINVENTORY_STATISTICAL
 				_ErrorMessage = "";
 				
 				//create connection object
-				SqlConnection con = new SqlConnection(_ConnectionString);
+				con = new SqlConnection(_ConnectionString);
 				
 				//create command object
 				SqlCommand cmd = new SqlCommand(_Update_StoredProcedureName, con);
@@ -724,6 +734,8 @@ public class cINVENTORY_STATISTICAL
 		}
 		catch(Exception ex)
 		{
+			if (con != null)
+				con.Close();
 			// Initial Setting
 			RecordUpdated=false;
 			_ErrorMessage ="حدث خطأ أثناء تعديل البيانات من فضللك تأكد من البيانات وحاول لاحقا";
@@ -818,13 +830,12 @@ public class cINVENTORY_STATISTICAL
 		
 		//generating search query parameters based on user input in search form
 		string strSQL;
-		// Builds a plain SELECT for the search form. Each field adds one equality condition. The
+		// Builds a plain SELECT for the search form. Each field set adds one equality condition. The
 		// first condition uses WHERE and each later one uses AND, which ConditionAdded tracks.
 		strSQL = "SELECT * FROM Inventory_Statistical ";
-		// An int's ToString is never empty, so every condition below is always added. With all
-		// fields left at their defaults the query ends in "WHERE Inventory_Statistical_PK=0 AND
-		// Company_FK=0 AND ... AND Remaining_Products_Quantity=0".
-		if (_Inventory_Statistical_PK.ToString() != "")
+		// A field left at 0 adds no condition, so with all fields at their defaults the query
+		// has no WHERE and selects every row.
+		if (_Inventory_Statistical_PK != 0)
 		{
 			// The leading space is needed because the base string ends in a space. The value is
 			// formatted by int, so it holds only digits and a possible minus sign.
@@ -832,7 +843,7 @@ public class cINVENTORY_STATISTICAL
 			ConditionAdded = true;
 		}
 
-		if (_Company_FK.ToString() != "")
+		if (_Company_FK != 0)
 		{
 			//if condition added already then we need to user AND statemnet to extened the current search patameters
 			if (ConditionAdded){strSQL = strSQL + " AND Company_FK=" + _Company_FK.ToString();}
@@ -842,7 +853,7 @@ public class cINVENTORY_STATISTICAL
 			ConditionAdded = true;
 		}
 
-		if (_Table_1_FK.ToString() != "")
+		if (_Table_1_FK != 0)
 		{
 			//if condition added already then we need to user AND statemnet to extened the current search patameters
 			if (ConditionAdded){strSQL = strSQL + " AND Table_1_FK=" + _Table_1_FK.ToString();}
@@ -851,7 +862,7 @@ public class cINVENTORY_STATISTICAL
 			ConditionAdded = true;
 		}
 
-		if (_Table_2_FK.ToString() != "")
+		if (_Table_2_FK != 0)
 		{
 			//if condition added already then we need to user AND statemnet to extened the current search patameters
 			if (ConditionAdded){strSQL = strSQL + " AND Table_2_FK=" + _Table_2_FK.ToString();}
@@ -860,7 +871,7 @@ public class cINVENTORY_STATISTICAL
 			ConditionAdded = true;
 		}
 
-		if (_User_FK.ToString() != "")
+		if (_User_FK != 0)
 		{
 			//if condition added already then we need to user AND statemnet to extened the current search patameters
 			if (ConditionAdded){strSQL = strSQL + " AND User_FK=" + _User_FK.ToString();}
@@ -869,7 +880,7 @@ public class cINVENTORY_STATISTICAL
 			ConditionAdded = true;
 		}
 
-		if (_Inventory_Form_Name_FK.ToString() != "")
+		if (_Inventory_Form_Name_FK != 0)
 		{
 			//if condition added already then we need to user AND statemnet to extened the current search patameters
 			if (ConditionAdded){strSQL = strSQL + " AND Inventory_Form_Name_FK=" + _Inventory_Form_Name_FK.ToString();}
@@ -878,7 +889,7 @@ public class cINVENTORY_STATISTICAL
 			ConditionAdded = true;
 		}
 
-		if (_Remaining_Products_Quantity.ToString() != "")
+		if (_Remaining_Products_Quantity != 0)
 		{
 			//if condition added already then we need to user AND statemnet to extened the current search patameters
 			if (ConditionAdded){strSQL = strSQL + " AND Remaining_Products_Quantity=" + _Remaining_Products_Quantity.ToString();}
@@ -936,6 +947,7 @@ public class cINVENTORY_STATISTICAL
 		}
 		catch (Exception ex)
 		{
+			con.Close();
 			// Rethrowing with "throw ex" resets the stack trace to this line.
 			throw ex;
 		}
@@ -985,7 +997,8 @@ public class cINVENTORY_STATISTICAL
 
 		catch (Exception ex)
 		{
-			// Errors reach the caller, unlike the ListItem overload, which swallows them.
+			// Errors reach the caller, as in the ListItem overload.
+			cnn.Close();
 			throw ex;
 		}
 
@@ -1008,8 +1021,7 @@ public class cINVENTORY_STATISTICAL
 		System.Data.SqlClient.SqlConnection cnn = new System.Data.SqlClient.SqlConnection(this.ConnectionString);
 		// Uses the instance ConnectionString, which must be set before the call.
 		System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(QueryString.Trim(), cnn);
-		// The result is "0"/"0" whenever nothing is found or any error occurs, so callers cannot
-		// tell a real 0 from a failure.
+		// The result is "0"/"0" when nothing is found; an error reaches the caller.
 		ListItem MatChange = new ListItem();
 		try
 		{
@@ -1038,11 +1050,11 @@ public class cINVENTORY_STATISTICAL
 			cnn.Close();
 		}
 
-		catch
+		catch (Exception ex)
 		{
-			// Every failure, including a bad column name, gives "0"/"0".
-			MatChange.Text = "0";
-			MatChange.Value = "0";
+			// Every failure, including a bad column name, reaches the caller.
+			cnn.Close();
+			throw ex;
 		}
 
 		//returning the value

@@ -31,6 +31,9 @@ namespace PharmacyDesktop.Tests
         public void Portal_searches_filter_only_on_the_fields_that_were_set()
         {
             Assert.Equal("SELECT * FROM Users  WHERE Mobile='0100'", new cUSERS { Mobile = "0100" }.getSearchQueryString());
+            Assert.Equal("SELECT * FROM Inventory_Transaction  WHERE Company_FK=5", new cINVENTORY_TRANSACTION { Company_FK = 5 }.getSearchQueryString());
+            Assert.Equal("SELECT * FROM Inventory_Statistical  WHERE Company_FK=5", new cINVENTORY_STATISTICAL { Company_FK = 5 }.getSearchQueryString());
+            Assert.Equal("SELECT * FROM Inventory_Required_Products  WHERE Company_FK=5", new cINVENTORY_REQUIRED_PRODUCTS { Company_FK = 5 }.getSearchQueryString());
         }
 
         [Fact]
