@@ -184,12 +184,13 @@ public class cPHARMACY_POS
         public bool Insert()
         {
             bool blnResult = true;
+            SqlConnection sqlConnection1 = null;
             try
             {
                 if (Validate_Insert())
                 {
                     _ErrorMessage = "";
-                    SqlConnection sqlConnection1 = new SqlConnection(_ConnectionString);
+                    sqlConnection1 = new SqlConnection(_ConnectionString);
                     SqlCommand cmd = new SqlCommand(_Insert_StoredProcedureName, sqlConnection1);
                     sqlConnection1.Open();
                     cmd.CommandType = CommandType.StoredProcedure;
@@ -292,6 +293,8 @@ public class cPHARMACY_POS
             }
             catch
             {
+                if (sqlConnection1 != null)
+                    sqlConnection1.Close();
                 blnResult = false;
                 _ErrorMessage = "حدث خطأ أثناء إدخال البيانات من فضللك تأكد من البيانات وحاول لاحقا";
             }
@@ -367,12 +370,13 @@ public class cPHARMACY_POS
         public bool Delete()
         {
             bool blnResult = true;
+            SqlConnection sqlConnection1 = null;
             try
             {
                 if (Validate_Before_Delete())
                 {
                     _ErrorMessage = "";
-                    SqlConnection sqlConnection1 = new SqlConnection(_ConnectionString);
+                    sqlConnection1 = new SqlConnection(_ConnectionString);
                     SqlCommand cmd = new SqlCommand(_Delete_StoredProcedureName, sqlConnection1);
                     sqlConnection1.Open();
                     cmd.CommandType = CommandType.StoredProcedure;
@@ -386,6 +390,8 @@ public class cPHARMACY_POS
             }
             catch
             {
+                if (sqlConnection1 != null)
+                    sqlConnection1.Close();
                 blnResult = false;
                 _ErrorMessage = "حدث خطأ أثناء حذف البيانات من فضللك تأكد من البيانات وحاول لاحقا";
             }
@@ -416,12 +422,13 @@ public class cPHARMACY_POS
         public bool Update()
         {
             bool blnResult = true;
+            SqlConnection sqlConnection1 = null;
             try
             {
                 if (Validate_Update())
                 {
                     _ErrorMessage = "";
-                    SqlConnection sqlConnection1 = new SqlConnection(_ConnectionString);
+                    sqlConnection1 = new SqlConnection(_ConnectionString);
                     SqlCommand cmd = new SqlCommand(_Update_StoredProcedureName, sqlConnection1);
                     sqlConnection1.Open();
                     cmd.CommandType = CommandType.StoredProcedure;
@@ -514,6 +521,8 @@ public class cPHARMACY_POS
             }
             catch
             {
+                if (sqlConnection1 != null)
+                    sqlConnection1.Close();
                 blnResult = false;
                 _ErrorMessage = "حدث خطأ أثناء تعديل البيانات من فضللك تأكد من البيانات وحاول لاحقا";
             }
@@ -603,12 +612,12 @@ public class cPHARMACY_POS
         {
             bool blnHasCondition = false;
             string strSql = "SELECT * FROM Pharmacy_POS ";
-            if (_Pharmacy_POS_PK.ToString() != "")
+            if (_Pharmacy_POS_PK != 0)
             {
                 strSql = strSql + " WHERE Pharmacy_POS_PK=" + _Pharmacy_POS_PK.ToString();
                 blnHasCondition = true;
             }
-            if (_Company_FK.ToString() != "")
+            if (_Company_FK != 0)
             {
                 if (blnHasCondition)
                 {
@@ -620,7 +629,7 @@ public class cPHARMACY_POS
                 }
                 blnHasCondition = true;
             }
-            if (_Patient_FK.ToString() != "")
+            if (_Patient_FK != 0)
             {
                 if (blnHasCondition)
                 {
@@ -632,7 +641,7 @@ public class cPHARMACY_POS
                 }
                 blnHasCondition = true;
             }
-            if (_Pharmacy_desktop_POS_PK.ToString() != "")
+            if (_Pharmacy_desktop_POS_PK != 0)
             {
                 if (blnHasCondition)
                 {
@@ -644,7 +653,7 @@ public class cPHARMACY_POS
                 }
                 blnHasCondition = true;
             }
-            if (_User_FK.ToString() != "")
+            if (_User_FK != 0)
             {
                 if (blnHasCondition)
                 {
@@ -692,7 +701,7 @@ public class cPHARMACY_POS
                 }
                 blnHasCondition = true;
             }
-            if (_TotalItems.ToString() != "")
+            if (_TotalItems != 0)
             {
                 if (blnHasCondition)
                 {
@@ -742,6 +751,7 @@ public class cPHARMACY_POS
         }
         catch (Exception ex)
         {
+            objSQLCon.Close();
             throw ex;
 
         }
@@ -773,6 +783,7 @@ public class cPHARMACY_POS
         }
         catch (Exception ex)
         {
+            objSQLCon.Close();
             throw ex;
         }
         return strResult;
@@ -807,10 +818,10 @@ public class cPHARMACY_POS
             sqldrd.Close();
             objSQLCon.Close();
         }
-        catch 
+        catch (Exception ex)
         {
-            l.Text = "0";
-            l.Value = "0";
+            objSQLCon.Close();
+            throw ex;
         }
         return l;
     }

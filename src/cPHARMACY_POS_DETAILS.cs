@@ -202,12 +202,13 @@ public class cPHARMACY_POS_DETAILS
     {
         bool Results = true;
         //set the connection
+        SqlConnection cnn = null;
         try
         {
             if (Validate_Insert())
             {
                 _ErrorMessage = "";
-                SqlConnection cnn = new SqlConnection(_ConnectionString);
+                cnn = new SqlConnection(_ConnectionString);
                 SqlCommand cmd = new SqlCommand(_Insert_StoredProcedureName, cnn);
 
                 //open the connection
@@ -331,6 +332,8 @@ public class cPHARMACY_POS_DETAILS
         }
         catch
         {
+            if (cnn != null)
+                cnn.Close();
             Results = false;
             _ErrorMessage = "حدث خطأ أثناء إدخال البيانات من فضللك تأكد من البيانات وحاول لاحقا";
         }
@@ -424,13 +427,14 @@ public class cPHARMACY_POS_DETAILS
     public bool Delete()
     {
         bool Results = true;
+        SqlConnection cnn = null;
         try
         {
             if (Validate_Before_Delete())
             {
                 _ErrorMessage = "";
 
-                SqlConnection cnn = new SqlConnection(_ConnectionString);
+                cnn = new SqlConnection(_ConnectionString);
                 SqlCommand cmd = new SqlCommand(_Delete_StoredProcedureName, cnn);
 
                 //open the connection
@@ -459,6 +463,8 @@ public class cPHARMACY_POS_DETAILS
         }
         catch
         {
+            if (cnn != null)
+                cnn.Close();
             Results = false;
             _ErrorMessage = "حدث خطأ أثناء حذف البيانات من فضللك تأكد من البيانات وحاول لاحقا";
         }
@@ -490,12 +496,13 @@ public class cPHARMACY_POS_DETAILS
     public bool Update()
     {
         bool Results = true;
+        SqlConnection cnn = null;
         try
         {
             if (Validate_Update())
             {
                 _ErrorMessage = "";
-                SqlConnection cnn = new SqlConnection(_ConnectionString);
+                cnn = new SqlConnection(_ConnectionString);
                 SqlCommand cmd = new SqlCommand(_Update_StoredProcedureName, cnn);
 
                 //open the connection
@@ -612,6 +619,8 @@ public class cPHARMACY_POS_DETAILS
         }
         catch
         {
+            if (cnn != null)
+                cnn.Close();
             Results = false;
             _ErrorMessage = "حدث خطأ أثناء تعديل البيانات من فضللك تأكد من البيانات وحاول لاحقا";
         }
@@ -721,13 +730,13 @@ public class cPHARMACY_POS_DETAILS
         string strQueryString;
         strQueryString = "SELECT * FROM Pharmacy_POS_Details ";
 
-        if (_Pharmacy_POS_Details_PK.ToString() != "")
+        if (_Pharmacy_POS_Details_PK != 0)
         {
             strQueryString = strQueryString + " WHERE Pharmacy_POS_Details_PK=" + _Pharmacy_POS_Details_PK.ToString();
             Filtered = true;
         }
 
-        if (_Company_FK.ToString() != "")
+        if (_Company_FK != 0)
         {
             if (Filtered)
                 strQueryString = strQueryString + " AND Company_FK=" + _Company_FK.ToString();
@@ -737,7 +746,7 @@ public class cPHARMACY_POS_DETAILS
             Filtered = true;
         }
 
-        if (_Patient_FK.ToString() != "")
+        if (_Patient_FK != 0)
         {
             if (Filtered)
                 strQueryString = strQueryString + " AND Patient_FK=" + _Patient_FK.ToString();
@@ -747,7 +756,7 @@ public class cPHARMACY_POS_DETAILS
             Filtered = true;
         }
 
-        if (_Pharmacy_desktop_POS_Details_PK.ToString() != "")
+        if (_Pharmacy_desktop_POS_Details_PK != 0)
         {
             if (Filtered)
                 strQueryString = strQueryString + " AND Pharmacy_desktop_POS_Details_PK=" + _Pharmacy_desktop_POS_Details_PK.ToString();
@@ -757,7 +766,7 @@ public class cPHARMACY_POS_DETAILS
             Filtered = true;
         }
 
-        if (_Pharmacy_POS_FK.ToString() != "")
+        if (_Pharmacy_POS_FK != 0)
         {
             if (Filtered)
                 strQueryString = strQueryString + " AND Pharmacy_POS_FK=" + _Pharmacy_POS_FK.ToString();
@@ -767,7 +776,7 @@ public class cPHARMACY_POS_DETAILS
             Filtered = true;
         }
 
-        if (_User_FK.ToString() != "")
+        if (_User_FK != 0)
         {
             if (Filtered)
                 strQueryString = strQueryString + " AND User_FK=" + _User_FK.ToString();
@@ -797,7 +806,7 @@ public class cPHARMACY_POS_DETAILS
             Filtered = true;
         }
 
-        if (_Medicine_FK.ToString() != "")
+        if (_Medicine_FK != 0)
         {
             if (Filtered)
                 strQueryString = strQueryString + " AND Medicine_FK=" + _Medicine_FK.ToString();
@@ -807,7 +816,7 @@ public class cPHARMACY_POS_DETAILS
             Filtered = true;
         }
 
-        if (_Medicine_Quantity.ToString() != "")
+        if (_Medicine_Quantity != 0)
         {
             if (Filtered)
                 strQueryString = strQueryString + " AND Medicine_Quantity=" + _Medicine_Quantity.ToString();
@@ -864,6 +873,7 @@ public class cPHARMACY_POS_DETAILS
         }
         catch (Exception e)
         {
+            cnn.Close();
             throw e;
         }
     }
@@ -903,6 +913,7 @@ public class cPHARMACY_POS_DETAILS
         }
         catch (Exception exp)
         {
+            cnn.Close();
             throw exp;
         }
 
@@ -951,10 +962,10 @@ public class cPHARMACY_POS_DETAILS
 
 
         }
-        catch
+        catch (Exception exp)
         {
-            itm.Text = "0";
-            itm.Value = "0";
+            cnn.Close();
+            throw exp;
         }
 
         return itm;

@@ -34,6 +34,8 @@ namespace PharmacyDesktop.Tests
             Assert.Equal("SELECT * FROM Inventory_Transaction  WHERE Company_FK=5", new cINVENTORY_TRANSACTION { Company_FK = 5 }.getSearchQueryString());
             Assert.Equal("SELECT * FROM Inventory_Statistical  WHERE Company_FK=5", new cINVENTORY_STATISTICAL { Company_FK = 5 }.getSearchQueryString());
             Assert.Equal("SELECT * FROM Inventory_Required_Products  WHERE Company_FK=5", new cINVENTORY_REQUIRED_PRODUCTS { Company_FK = 5 }.getSearchQueryString());
+            Assert.Equal("SELECT * FROM Pharmacy_POS  WHERE User_FK=1", new cPHARMACY_POS { User_FK = 1 }.getSearchQueryString());
+            Assert.Equal("SELECT * FROM Pharmacy_POS_Details  WHERE Pharmacy_POS_FK=7", new cPHARMACY_POS_DETAILS { Pharmacy_POS_FK = 7 }.getSearchQueryString());
         }
 
         [Fact]
