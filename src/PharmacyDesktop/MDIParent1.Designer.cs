@@ -34,27 +34,23 @@ namespace PharmacyDesktop
         /// </summary>
         private ToolStripMenuItem fileMenu;
         private ToolStripMenuItem exitToolStripMenuItem;
-        private ToolStripMenuItem editMenu;
-        /// <summary>
-        /// Under editMenu, which is captioned "POS". The field names do not match the captions, so
-        /// find items by caption or Name string, not by field name, when changing the menu.
-        /// </summary>
+        private ToolStripMenuItem posMenu;
         private ToolStripMenuItem newPOSToolStripMenuItem;
         private ToolStripMenuItem returnProductToolStripMenuItem;
-        private ToolStripMenuItem inventoryToolStripMenuItem;
+        private ToolStripMenuItem libraryToolStripMenuItem;
+        private ToolStripMenuItem productsToolStripMenuItem;
         private ToolStripMenuItem newProductToolStripMenuItem;
-        private ToolStripMenuItem newProductToolStripMenuItem1;
         private ToolStripMenuItem searchToolStripMenuItem;
         private ToolStripMenuItem searchMedicineToolStripMenuItem;
         /// <summary>
         /// Hidden and has no Click handler, so it does nothing even if made visible.
         /// </summary>
         private ToolStripMenuItem medicineLIbraryToolStripMenuItem;
-        private ToolStripMenuItem newInventoryToolStripMenuItem;
+        private ToolStripMenuItem inventoryToolStripMenuItem;
         private ToolStripMenuItem newToolStripMenuItem;
         private ToolStripMenuItem searchToolStripMenuItem4;
         private ToolStripMenuItem browseToolStripMenuItem;
-        private ToolStripMenuItem newCustomerToolStripMenuItem;
+        private ToolStripMenuItem customerToolStripMenuItem;
         private ToolStripMenuItem newToolStripMenuItem1;
         private ToolStripMenuItem searchToolStripMenuItem1;
         /// <summary>
@@ -64,10 +60,10 @@ namespace PharmacyDesktop
         /// showing.
         /// </summary>
         private ToolStripMenuItem montlyOrderToolStripMenuItem;
-        private ToolStripMenuItem newVendorToolStripMenuItem;
+        private ToolStripMenuItem medicalCompanyToolStripMenuItem;
         private ToolStripMenuItem newToolStripMenuItem2;
         private ToolStripMenuItem searchToolStripMenuItem2;
-        private ToolStripMenuItem newMedicalSalesAgentToolStripMenuItem;
+        private ToolStripMenuItem medicalSalesAgentToolStripMenuItem;
         private ToolStripMenuItem newToolStripMenuItem3;
         private ToolStripMenuItem searchToolStripMenuItem3;
         private ToolStripMenuItem ordersToolStripMenuItem;
@@ -115,11 +111,11 @@ namespace PharmacyDesktop
         private ToolStripMenuItem configurationsToolStripMenuItem;
         private ToolStripMenuItem dashobardToolStripMenuItem;
         /// <summary>
-        /// Captioned "Administration", despite the name. Like editMenu, it has its own Click
+        /// Captioned "Administration". Like posMenu, it has its own Click
         /// handler as well as a drop-down, so clicking the top item runs code before or instead of
         /// choosing a child.
         /// </summary>
-        private ToolStripMenuItem viewMenu;
+        private ToolStripMenuItem administrationMenu;
         private ToolStripMenuItem pharmacyToolStripMenuItem1;
         private ToolStripMenuItem newToolStripMenuItem4;
         private ToolStripMenuItem listToolStripMenuItem;
@@ -127,7 +123,7 @@ namespace PharmacyDesktop
         /// Hidden "Catalogue" entry under Administration. Its Click handler is wired, so it only
         /// needs Visible set to become usable.
         /// </summary>
-        private ToolStripMenuItem toolStripMenuItem1;
+        private ToolStripMenuItem catalogueToolStripMenuItem;
         private ToolStripMenuItem backupAndRestoreToolStripMenuItem;
         private ToolStripMenuItem settingsToolStripMenuItem;
         private ToolStripMenuItem languageToolStripMenuItem;
@@ -143,10 +139,7 @@ namespace PharmacyDesktop
         private ToolStripMenuItem userManagmentToolStripMenuItem;
         private ToolStripMenuItem newUserToolStripMenuItem;
         private ToolStripMenuItem usersListToolStripMenuItem;
-        /// <summary>
-        /// Captioned "Permissions", despite the generic name.
-        /// </summary>
-        private ToolStripMenuItem toolStripMenuItem4;
+        private ToolStripMenuItem permissionsToolStripMenuItem;
         private ToolStripMenuItem changePasswordToolStripMenuItem;
         /// <summary>
         /// Root of the Visit Clinic tree: public services, doctor, clinic, pharmacy, laboratory,
@@ -164,16 +157,13 @@ namespace PharmacyDesktop
         private ToolStripMenuItem searchForCompanyToolStripMenuItem1;
         private ToolStripMenuItem imageToolStripMenuItem;
         private ToolStripMenuItem trackImagePrescriptionToolStripMenuItem1;
-        /// <summary>
-        /// The one-letter name stands as is. Its caption is "Upload Prescription".
-        /// </summary>
-        private ToolStripMenuItem sToolStripMenuItem;
+        private ToolStripMenuItem uploadPrescriptionToolStripMenuItem;
         private ToolStripMenuItem clinicToolStripMenuItem1;
         private ToolStripMenuItem myClinicVisitsToolStripMenuItem1;
         private ToolStripMenuItem searchForDoctorToolStripMenuItem1;
         private ToolStripMenuItem myClinicBookingsToolStripMenuItem1;
         private ToolStripMenuItem medicineOrderToolStripMenuItem;
-        private ToolStripMenuItem toolStripMenuItem3;
+        private ToolStripMenuItem orderMedicineToolStripMenuItem;
         private ToolStripMenuItem trackOrderToolStripMenuItem;
         private ToolStripMenuItem myMonthlyMedicineToolStripMenuItem;
         private ToolStripMenuItem foodToolStripMenuItem;
@@ -390,27 +380,27 @@ namespace PharmacyDesktop
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.fileMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.editMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.posMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.newPOSToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.returnProductToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.inventoryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.libraryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.productsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.newProductToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.newProductToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.searchToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.searchMedicineToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.medicineLIbraryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.newInventoryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.inventoryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.newToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.searchToolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
             this.browseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.newCustomerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.customerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.newToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.searchToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.montlyOrderToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.newVendorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.medicalCompanyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.newToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
             this.searchToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.newMedicalSalesAgentToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.medicalSalesAgentToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.newToolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
             this.searchToolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
             this.ordersToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -444,11 +434,11 @@ namespace PharmacyDesktop
             this.reportsToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.configurationsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dashobardToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.viewMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.administrationMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.pharmacyToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.newToolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
             this.listToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.catalogueToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.backupAndRestoreToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.settingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.languageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -460,7 +450,7 @@ namespace PharmacyDesktop
             this.userManagmentToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.newUserToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.usersListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
+            this.permissionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.changePasswordToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.visitClinicToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.publicServicesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -469,13 +459,13 @@ namespace PharmacyDesktop
             this.searchForCompanyToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.imageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.trackImagePrescriptionToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.sToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.uploadPrescriptionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.clinicToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.myClinicVisitsToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.searchForDoctorToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.myClinicBookingsToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.medicineOrderToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.orderMedicineToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.trackOrderToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.myMonthlyMedicineToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.foodToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -672,15 +662,15 @@ namespace PharmacyDesktop
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileMenu,
-            this.editMenu,
-            this.inventoryToolStripMenuItem,
+            this.posMenu,
+            this.libraryToolStripMenuItem,
             this.ordersToolStripMenuItem,
             this.financeToolStripMenuItem,
             this.assetsToolStripMenuItem,
             this.cRMToolStripMenuItem,
             this.hRToolStripMenuItem3,
             this.reportsToolStripMenuItem,
-            this.viewMenu,
+            this.administrationMenu,
             this.visitClinicToolStripMenuItem,
             this.helpMenu,
             this.toolStripMenuItem2});
@@ -708,16 +698,16 @@ namespace PharmacyDesktop
             this.exitToolStripMenuItem.Text = "E&xit";
             this.exitToolStripMenuItem.Click += new System.EventHandler(this.ExitToolsStripMenuItem_Click);
             // 
-            // editMenu
+            // posMenu
             // 
-            this.editMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.posMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.newPOSToolStripMenuItem,
             this.returnProductToolStripMenuItem});
-            this.editMenu.Image = global::PharmacyDesktop.Properties.Resources.pos;
-            this.editMenu.Name = "editMenu";
-            this.editMenu.Size = new System.Drawing.Size(57, 20);
-            this.editMenu.Text = "POS";
-            this.editMenu.Click += new System.EventHandler(this.EditMenu_Click);
+            this.posMenu.Image = global::PharmacyDesktop.Properties.Resources.pos;
+            this.posMenu.Name = "posMenu";
+            this.posMenu.Size = new System.Drawing.Size(57, 20);
+            this.posMenu.Text = "POS";
+            this.posMenu.Click += new System.EventHandler(this.PosMenu_Click);
             // 
             // newPOSToolStripMenuItem
             // 
@@ -737,40 +727,40 @@ namespace PharmacyDesktop
             this.returnProductToolStripMenuItem.Click += new System.EventHandler(this.returnProductToolStripMenuItem_Click);
             this.returnProductToolStripMenuItem.MouseMove += new System.Windows.Forms.MouseEventHandler(this.returnProductToolStripMenuItem_MouseMove);
             // 
-            // inventoryToolStripMenuItem
+            // libraryToolStripMenuItem
             // 
-            this.inventoryToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.libraryToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.productsToolStripMenuItem,
+            this.inventoryToolStripMenuItem,
+            this.customerToolStripMenuItem,
+            this.medicalCompanyToolStripMenuItem,
+            this.medicalSalesAgentToolStripMenuItem});
+            this.libraryToolStripMenuItem.Image = global::PharmacyDesktop.Properties.Resources.lib;
+            this.libraryToolStripMenuItem.Name = "libraryToolStripMenuItem";
+            this.libraryToolStripMenuItem.Size = new System.Drawing.Size(71, 20);
+            this.libraryToolStripMenuItem.Text = "Library";
+            // 
+            // productsToolStripMenuItem
+            // 
+            this.productsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.newProductToolStripMenuItem,
-            this.newInventoryToolStripMenuItem,
-            this.newCustomerToolStripMenuItem,
-            this.newVendorToolStripMenuItem,
-            this.newMedicalSalesAgentToolStripMenuItem});
-            this.inventoryToolStripMenuItem.Image = global::PharmacyDesktop.Properties.Resources.lib;
-            this.inventoryToolStripMenuItem.Name = "inventoryToolStripMenuItem";
-            this.inventoryToolStripMenuItem.Size = new System.Drawing.Size(71, 20);
-            this.inventoryToolStripMenuItem.Text = "Library";
-            // 
-            // newProductToolStripMenuItem
-            // 
-            this.newProductToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.newProductToolStripMenuItem1,
             this.searchToolStripMenuItem,
             this.searchMedicineToolStripMenuItem,
             this.medicineLIbraryToolStripMenuItem});
-            this.newProductToolStripMenuItem.Image = global::PharmacyDesktop.Properties.Resources.products;
+            this.productsToolStripMenuItem.Image = global::PharmacyDesktop.Properties.Resources.products;
+            this.productsToolStripMenuItem.Name = "productsToolStripMenuItem";
+            this.productsToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.productsToolStripMenuItem.Text = "Product";
+            this.productsToolStripMenuItem.Click += new System.EventHandler(this.productsToolStripMenuItem_Click);
+            // 
+            // newProductToolStripMenuItem
+            // 
+            this.newProductToolStripMenuItem.Image = global::PharmacyDesktop.Properties.Resources.product_new;
             this.newProductToolStripMenuItem.Name = "newProductToolStripMenuItem";
-            this.newProductToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.newProductToolStripMenuItem.Text = "Product";
+            this.newProductToolStripMenuItem.Size = new System.Drawing.Size(162, 22);
+            this.newProductToolStripMenuItem.Text = "New";
             this.newProductToolStripMenuItem.Click += new System.EventHandler(this.newProductToolStripMenuItem_Click);
-            // 
-            // newProductToolStripMenuItem1
-            // 
-            this.newProductToolStripMenuItem1.Image = global::PharmacyDesktop.Properties.Resources.product_new;
-            this.newProductToolStripMenuItem1.Name = "newProductToolStripMenuItem1";
-            this.newProductToolStripMenuItem1.Size = new System.Drawing.Size(162, 22);
-            this.newProductToolStripMenuItem1.Text = "New";
-            this.newProductToolStripMenuItem1.Click += new System.EventHandler(this.newProductToolStripMenuItem1_Click);
-            this.newProductToolStripMenuItem1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.newProductToolStripMenuItem1_MouseMove);
+            this.newProductToolStripMenuItem.MouseMove += new System.Windows.Forms.MouseEventHandler(this.newProductToolStripMenuItem_MouseMove);
             // 
             // searchToolStripMenuItem
             // 
@@ -798,17 +788,17 @@ namespace PharmacyDesktop
             this.medicineLIbraryToolStripMenuItem.Text = "Medicine LIbrary";
             this.medicineLIbraryToolStripMenuItem.Visible = false;
             // 
-            // newInventoryToolStripMenuItem
+            // inventoryToolStripMenuItem
             // 
-            this.newInventoryToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.inventoryToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.newToolStripMenuItem,
             this.searchToolStripMenuItem4,
             this.browseToolStripMenuItem});
-            this.newInventoryToolStripMenuItem.Image = global::PharmacyDesktop.Properties.Resources.inventroy_new;
-            this.newInventoryToolStripMenuItem.Name = "newInventoryToolStripMenuItem";
-            this.newInventoryToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.newInventoryToolStripMenuItem.Text = "Inventory";
-            this.newInventoryToolStripMenuItem.Click += new System.EventHandler(this.newInventoryToolStripMenuItem_Click);
+            this.inventoryToolStripMenuItem.Image = global::PharmacyDesktop.Properties.Resources.inventroy_new;
+            this.inventoryToolStripMenuItem.Name = "inventoryToolStripMenuItem";
+            this.inventoryToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.inventoryToolStripMenuItem.Text = "Inventory";
+            this.inventoryToolStripMenuItem.Click += new System.EventHandler(this.inventoryToolStripMenuItem_Click);
             // 
             // newToolStripMenuItem
             // 
@@ -837,17 +827,17 @@ namespace PharmacyDesktop
             this.browseToolStripMenuItem.Click += new System.EventHandler(this.browseToolStripMenuItem_Click);
             this.browseToolStripMenuItem.MouseMove += new System.Windows.Forms.MouseEventHandler(this.browseToolStripMenuItem_MouseMove);
             // 
-            // newCustomerToolStripMenuItem
+            // customerToolStripMenuItem
             // 
-            this.newCustomerToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.customerToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.newToolStripMenuItem1,
             this.searchToolStripMenuItem1,
             this.montlyOrderToolStripMenuItem});
-            this.newCustomerToolStripMenuItem.Image = global::PharmacyDesktop.Properties.Resources.customer;
-            this.newCustomerToolStripMenuItem.Name = "newCustomerToolStripMenuItem";
-            this.newCustomerToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.newCustomerToolStripMenuItem.Text = "Customer";
-            this.newCustomerToolStripMenuItem.Click += new System.EventHandler(this.newCustomerToolStripMenuItem_Click);
+            this.customerToolStripMenuItem.Image = global::PharmacyDesktop.Properties.Resources.customer;
+            this.customerToolStripMenuItem.Name = "customerToolStripMenuItem";
+            this.customerToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.customerToolStripMenuItem.Text = "Customer";
+            this.customerToolStripMenuItem.Click += new System.EventHandler(this.customerToolStripMenuItem_Click);
             // 
             // newToolStripMenuItem1
             // 
@@ -876,16 +866,16 @@ namespace PharmacyDesktop
             this.montlyOrderToolStripMenuItem.Click += new System.EventHandler(this.montlyOrderToolStripMenuItem_Click);
             this.montlyOrderToolStripMenuItem.MouseMove += new System.Windows.Forms.MouseEventHandler(this.montlyOrderToolStripMenuItem_MouseMove);
             // 
-            // newVendorToolStripMenuItem
+            // medicalCompanyToolStripMenuItem
             // 
-            this.newVendorToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.medicalCompanyToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.newToolStripMenuItem2,
             this.searchToolStripMenuItem2});
-            this.newVendorToolStripMenuItem.Image = global::PharmacyDesktop.Properties.Resources.company;
-            this.newVendorToolStripMenuItem.Name = "newVendorToolStripMenuItem";
-            this.newVendorToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.newVendorToolStripMenuItem.Text = "Medical Company";
-            this.newVendorToolStripMenuItem.Click += new System.EventHandler(this.newVendorToolStripMenuItem_Click);
+            this.medicalCompanyToolStripMenuItem.Image = global::PharmacyDesktop.Properties.Resources.company;
+            this.medicalCompanyToolStripMenuItem.Name = "medicalCompanyToolStripMenuItem";
+            this.medicalCompanyToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.medicalCompanyToolStripMenuItem.Text = "Medical Company";
+            this.medicalCompanyToolStripMenuItem.Click += new System.EventHandler(this.medicalCompanyToolStripMenuItem_Click);
             // 
             // newToolStripMenuItem2
             // 
@@ -905,16 +895,16 @@ namespace PharmacyDesktop
             this.searchToolStripMenuItem2.Click += new System.EventHandler(this.searchToolStripMenuItem2_Click);
             this.searchToolStripMenuItem2.MouseMove += new System.Windows.Forms.MouseEventHandler(this.searchToolStripMenuItem2_MouseMove);
             // 
-            // newMedicalSalesAgentToolStripMenuItem
+            // medicalSalesAgentToolStripMenuItem
             // 
-            this.newMedicalSalesAgentToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.medicalSalesAgentToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.newToolStripMenuItem3,
             this.searchToolStripMenuItem3});
-            this.newMedicalSalesAgentToolStripMenuItem.Image = global::PharmacyDesktop.Properties.Resources.sales_agent;
-            this.newMedicalSalesAgentToolStripMenuItem.Name = "newMedicalSalesAgentToolStripMenuItem";
-            this.newMedicalSalesAgentToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.newMedicalSalesAgentToolStripMenuItem.Text = "Medical Sales Agent";
-            this.newMedicalSalesAgentToolStripMenuItem.Click += new System.EventHandler(this.newMedicalSalesAgentToolStripMenuItem_Click);
+            this.medicalSalesAgentToolStripMenuItem.Image = global::PharmacyDesktop.Properties.Resources.sales_agent;
+            this.medicalSalesAgentToolStripMenuItem.Name = "medicalSalesAgentToolStripMenuItem";
+            this.medicalSalesAgentToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.medicalSalesAgentToolStripMenuItem.Text = "Medical Sales Agent";
+            this.medicalSalesAgentToolStripMenuItem.Click += new System.EventHandler(this.medicalSalesAgentToolStripMenuItem_Click);
             // 
             // newToolStripMenuItem3
             // 
@@ -1227,20 +1217,20 @@ namespace PharmacyDesktop
             this.dashobardToolStripMenuItem.Click += new System.EventHandler(this.dashobardToolStripMenuItem_Click);
             this.dashobardToolStripMenuItem.MouseMove += new System.Windows.Forms.MouseEventHandler(this.dashobardToolStripMenuItem_MouseMove);
             // 
-            // viewMenu
+            // administrationMenu
             // 
-            this.viewMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.administrationMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.pharmacyToolStripMenuItem1,
-            this.toolStripMenuItem1,
+            this.catalogueToolStripMenuItem,
             this.backupAndRestoreToolStripMenuItem,
             this.settingsToolStripMenuItem,
             this.testToolStripMenuItem,
             this.userManagmentToolStripMenuItem});
-            this.viewMenu.Image = global::PharmacyDesktop.Properties.Resources.config_2;
-            this.viewMenu.Name = "viewMenu";
-            this.viewMenu.Size = new System.Drawing.Size(114, 20);
-            this.viewMenu.Text = "Administration";
-            this.viewMenu.Click += new System.EventHandler(this.ViewMenu_Click);
+            this.administrationMenu.Image = global::PharmacyDesktop.Properties.Resources.config_2;
+            this.administrationMenu.Name = "administrationMenu";
+            this.administrationMenu.Size = new System.Drawing.Size(114, 20);
+            this.administrationMenu.Text = "Administration";
+            this.administrationMenu.Click += new System.EventHandler(this.AdministrationMenu_Click);
             // 
             // pharmacyToolStripMenuItem1
             // 
@@ -1270,13 +1260,13 @@ namespace PharmacyDesktop
             this.listToolStripMenuItem.Click += new System.EventHandler(this.listToolStripMenuItem_Click);
             this.listToolStripMenuItem.MouseMove += new System.Windows.Forms.MouseEventHandler(this.listToolStripMenuItem_MouseMove);
             // 
-            // toolStripMenuItem1
+            // catalogueToolStripMenuItem
             // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(178, 22);
-            this.toolStripMenuItem1.Text = "Catalogue";
-            this.toolStripMenuItem1.Visible = false;
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.ToolStripMenuItem1_Click);
+            this.catalogueToolStripMenuItem.Name = "catalogueToolStripMenuItem";
+            this.catalogueToolStripMenuItem.Size = new System.Drawing.Size(178, 22);
+            this.catalogueToolStripMenuItem.Text = "Catalogue";
+            this.catalogueToolStripMenuItem.Visible = false;
+            this.catalogueToolStripMenuItem.Click += new System.EventHandler(this.CatalogueToolStripMenuItem_Click);
             // 
             // backupAndRestoreToolStripMenuItem
             // 
@@ -1352,7 +1342,7 @@ namespace PharmacyDesktop
             this.userManagmentToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.newUserToolStripMenuItem,
             this.usersListToolStripMenuItem,
-            this.toolStripMenuItem4,
+            this.permissionsToolStripMenuItem,
             this.changePasswordToolStripMenuItem});
             this.userManagmentToolStripMenuItem.Image = global::PharmacyDesktop.Properties.Resources.users;
             this.userManagmentToolStripMenuItem.Name = "userManagmentToolStripMenuItem";
@@ -1377,14 +1367,14 @@ namespace PharmacyDesktop
             this.usersListToolStripMenuItem.Click += new System.EventHandler(this.usersListToolStripMenuItem_Click);
             this.usersListToolStripMenuItem.MouseMove += new System.Windows.Forms.MouseEventHandler(this.usersListToolStripMenuItem_MouseMove);
             // 
-            // toolStripMenuItem4
+            // permissionsToolStripMenuItem
             // 
-            this.toolStripMenuItem4.Image = global::PharmacyDesktop.Properties.Resources.advanced_visit;
-            this.toolStripMenuItem4.Name = "toolStripMenuItem4";
-            this.toolStripMenuItem4.Size = new System.Drawing.Size(168, 22);
-            this.toolStripMenuItem4.Text = "Permissions";
-            this.toolStripMenuItem4.Click += new System.EventHandler(this.toolStripMenuItem4_Click);
-            this.toolStripMenuItem4.MouseMove += new System.Windows.Forms.MouseEventHandler(this.toolStripMenuItem4_MouseMove);
+            this.permissionsToolStripMenuItem.Image = global::PharmacyDesktop.Properties.Resources.advanced_visit;
+            this.permissionsToolStripMenuItem.Name = "permissionsToolStripMenuItem";
+            this.permissionsToolStripMenuItem.Size = new System.Drawing.Size(168, 22);
+            this.permissionsToolStripMenuItem.Text = "Permissions";
+            this.permissionsToolStripMenuItem.Click += new System.EventHandler(this.permissionsToolStripMenuItem_Click);
+            this.permissionsToolStripMenuItem.MouseMove += new System.Windows.Forms.MouseEventHandler(this.permissionsToolStripMenuItem_MouseMove);
             // 
             // changePasswordToolStripMenuItem
             // 
@@ -1463,7 +1453,7 @@ namespace PharmacyDesktop
             // 
             this.imageToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.trackImagePrescriptionToolStripMenuItem1,
-            this.sToolStripMenuItem});
+            this.uploadPrescriptionToolStripMenuItem});
             this.imageToolStripMenuItem.Image = global::PharmacyDesktop.Properties.Resources.prescription_2;
             this.imageToolStripMenuItem.Name = "imageToolStripMenuItem";
             this.imageToolStripMenuItem.Size = new System.Drawing.Size(226, 22);
@@ -1477,13 +1467,13 @@ namespace PharmacyDesktop
             this.trackImagePrescriptionToolStripMenuItem1.Text = "Track Image Prescription";
             this.trackImagePrescriptionToolStripMenuItem1.Click += new System.EventHandler(this.trackImagePrescriptionToolStripMenuItem1_Click);
             // 
-            // sToolStripMenuItem
+            // uploadPrescriptionToolStripMenuItem
             // 
-            this.sToolStripMenuItem.Image = global::PharmacyDesktop.Properties.Resources.upload;
-            this.sToolStripMenuItem.Name = "sToolStripMenuItem";
-            this.sToolStripMenuItem.Size = new System.Drawing.Size(203, 22);
-            this.sToolStripMenuItem.Text = "Upload Prescription";
-            this.sToolStripMenuItem.Click += new System.EventHandler(this.sToolStripMenuItem_Click);
+            this.uploadPrescriptionToolStripMenuItem.Image = global::PharmacyDesktop.Properties.Resources.upload;
+            this.uploadPrescriptionToolStripMenuItem.Name = "uploadPrescriptionToolStripMenuItem";
+            this.uploadPrescriptionToolStripMenuItem.Size = new System.Drawing.Size(203, 22);
+            this.uploadPrescriptionToolStripMenuItem.Text = "Upload Prescription";
+            this.uploadPrescriptionToolStripMenuItem.Click += new System.EventHandler(this.uploadPrescriptionToolStripMenuItem_Click_1);
             // 
             // clinicToolStripMenuItem1
             // 
@@ -1523,7 +1513,7 @@ namespace PharmacyDesktop
             // medicineOrderToolStripMenuItem
             // 
             this.medicineOrderToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem3,
+            this.orderMedicineToolStripMenuItem,
             this.trackOrderToolStripMenuItem,
             this.myMonthlyMedicineToolStripMenuItem});
             this.medicineOrderToolStripMenuItem.Image = global::PharmacyDesktop.Properties.Resources.prescription_1;
@@ -1531,13 +1521,13 @@ namespace PharmacyDesktop
             this.medicineOrderToolStripMenuItem.Size = new System.Drawing.Size(226, 22);
             this.medicineOrderToolStripMenuItem.Text = "Medicine Order";
             // 
-            // toolStripMenuItem3
+            // orderMedicineToolStripMenuItem
             // 
-            this.toolStripMenuItem3.Image = global::PharmacyDesktop.Properties.Resources.order_medicine;
-            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-            this.toolStripMenuItem3.Size = new System.Drawing.Size(191, 22);
-            this.toolStripMenuItem3.Text = "Order Medicine";
-            this.toolStripMenuItem3.Click += new System.EventHandler(this.toolStripMenuItem3_Click);
+            this.orderMedicineToolStripMenuItem.Image = global::PharmacyDesktop.Properties.Resources.order_medicine;
+            this.orderMedicineToolStripMenuItem.Name = "orderMedicineToolStripMenuItem";
+            this.orderMedicineToolStripMenuItem.Size = new System.Drawing.Size(191, 22);
+            this.orderMedicineToolStripMenuItem.Text = "Order Medicine";
+            this.orderMedicineToolStripMenuItem.Click += new System.EventHandler(this.orderMedicineToolStripMenuItem_Click);
             // 
             // trackOrderToolStripMenuItem
             // 

@@ -22,7 +22,7 @@ namespace PharmacyDesktop
             returnProductToolStripMenuItem.Enabled = false;
 
 
-            newProductToolStripMenuItem1.Enabled = false;
+            newProductToolStripMenuItem.Enabled = false;
             searchToolStripMenuItem.Enabled = false;
             searchMedicineToolStripMenuItem.Enabled = false;
             medicineLIbraryToolStripMenuItem.Enabled = false;
@@ -99,7 +99,7 @@ namespace PharmacyDesktop
 
             newUserToolStripMenuItem.Enabled = false;
             usersListToolStripMenuItem.Enabled = false;
-            toolStripMenuItem4.Enabled = false;
+            permissionsToolStripMenuItem.Enabled = false;
             financeToolStripMenuItem.Enabled = false;
             assetsToolStripMenuItem.Enabled = false;
             cRMToolStripMenuItem.Enabled = false;
@@ -130,85 +130,85 @@ namespace PharmacyDesktop
 
 
             // Keys 3 to 6 share the parent Product menu, so each also enables
-            // newProductToolStripMenuItem. Without that, the child item would be enabled but
+            // productsToolStripMenuItem. Without that, the child item would be enabled but
             // unreachable under a disabled parent. The same pattern holds for Inventory (7–9),
             // Customer (10–12), Medical Company (13–14), Sales Agent (15–16), Finance (21–24),
             // Assets (25–28), Case Management (29–30), HR (31–35) with Contract (31–32) and
             // Salary (33–34), and User Management (39–40).
             if (User_Permissions_Forms_List_FK == "3")
             {
+                productsToolStripMenuItem.Enabled = true;
                 newProductToolStripMenuItem.Enabled = true;
-                newProductToolStripMenuItem1.Enabled = true;
             }
             if (User_Permissions_Forms_List_FK == "4")
             {
-                newProductToolStripMenuItem.Enabled = true;
+                productsToolStripMenuItem.Enabled = true;
                 searchToolStripMenuItem.Enabled = true;
             }
             if (User_Permissions_Forms_List_FK == "5")
             {
-                newProductToolStripMenuItem.Enabled = true;
+                productsToolStripMenuItem.Enabled = true;
                 searchMedicineToolStripMenuItem.Enabled = true;
             }
 
             if (User_Permissions_Forms_List_FK == "6")
             {
-                newProductToolStripMenuItem.Enabled = true;
+                productsToolStripMenuItem.Enabled = true;
                 medicineLIbraryToolStripMenuItem.Enabled = true;
             }
             if (User_Permissions_Forms_List_FK == "7")
             {
-                newInventoryToolStripMenuItem.Enabled = true;
+                inventoryToolStripMenuItem.Enabled = true;
                 newToolStripMenuItem.Enabled = true;
             }
 
             if (User_Permissions_Forms_List_FK == "8")
             {
-                newInventoryToolStripMenuItem.Enabled = true;
+                inventoryToolStripMenuItem.Enabled = true;
                 searchToolStripMenuItem4.Enabled = true;
             }
             if (User_Permissions_Forms_List_FK == "9")
             {
-                newInventoryToolStripMenuItem.Enabled = true;
+                inventoryToolStripMenuItem.Enabled = true;
                 browseToolStripMenuItem.Enabled = true;
             }
             if (User_Permissions_Forms_List_FK == "10")
             {
-                newCustomerToolStripMenuItem.Enabled = true;
+                customerToolStripMenuItem.Enabled = true;
                 newToolStripMenuItem1.Enabled = true;
             }
 
             if (User_Permissions_Forms_List_FK == "11")
             {
-                newCustomerToolStripMenuItem.Enabled = true;
+                customerToolStripMenuItem.Enabled = true;
                 searchToolStripMenuItem1.Enabled = true;
             }
 
             if (User_Permissions_Forms_List_FK == "12")
             {
-                newCustomerToolStripMenuItem.Enabled = true;
+                customerToolStripMenuItem.Enabled = true;
                 montlyOrderToolStripMenuItem.Enabled = true;
             }
 
             if (User_Permissions_Forms_List_FK == "13")
             {
-                newVendorToolStripMenuItem.Enabled = true;
+                medicalCompanyToolStripMenuItem.Enabled = true;
                 newToolStripMenuItem2.Enabled = true;
             }
             if (User_Permissions_Forms_List_FK == "14")
             {
-                newVendorToolStripMenuItem.Enabled = true;
+                medicalCompanyToolStripMenuItem.Enabled = true;
                 searchToolStripMenuItem2.Enabled = true;
             }
 
             if (User_Permissions_Forms_List_FK == "15")
             {
-                newMedicalSalesAgentToolStripMenuItem.Enabled = true;
+                medicalSalesAgentToolStripMenuItem.Enabled = true;
                 newToolStripMenuItem3.Enabled = true;
             }
             if (User_Permissions_Forms_List_FK == "16")
             {
-                newMedicalSalesAgentToolStripMenuItem.Enabled = true;
+                medicalSalesAgentToolStripMenuItem.Enabled = true;
                 searchToolStripMenuItem3.Enabled = true;
             }
             // Keys 17, 18 and 20 enable only the child entries and not ordersToolStripMenuItem.
@@ -380,31 +380,31 @@ namespace PharmacyDesktop
 
 
 
-            editMenu.Enabled = false;
+            posMenu.Enabled = false;
             newPOSToolStripMenuItem.Enabled = false;
             returnProductToolStripMenuItem.Enabled = false;
 
 
 
-            inventoryToolStripMenuItem.Enabled = false;
+            libraryToolStripMenuItem.Enabled = false;
+            productsToolStripMenuItem.Enabled = false;
             newProductToolStripMenuItem.Enabled = false;
-            newProductToolStripMenuItem1.Enabled = false;
             searchToolStripMenuItem.Enabled = false;
             searchMedicineToolStripMenuItem.Enabled = false;
 
-            newInventoryToolStripMenuItem.Enabled = false;
+            inventoryToolStripMenuItem.Enabled = false;
             newToolStripMenuItem.Enabled = false;
             searchToolStripMenuItem4.Enabled = false;
 
-            newCustomerToolStripMenuItem.Enabled = false;
+            customerToolStripMenuItem.Enabled = false;
             newToolStripMenuItem1.Enabled = false;
             searchToolStripMenuItem1.Enabled = false;
 
-            newVendorToolStripMenuItem.Enabled = false;
+            medicalCompanyToolStripMenuItem.Enabled = false;
             newToolStripMenuItem2.Enabled = false;
             searchToolStripMenuItem2.Enabled = false;
 
-            newMedicalSalesAgentToolStripMenuItem.Enabled = false;
+            medicalSalesAgentToolStripMenuItem.Enabled = false;
             newToolStripMenuItem3.Enabled = false;
             searchToolStripMenuItem3.Enabled = false;
 
@@ -426,7 +426,7 @@ namespace PharmacyDesktop
             userManagmentToolStripMenuItem.Enabled = false;
 
 
-            toolStripMenuItem1.Enabled = false;
+            catalogueToolStripMenuItem.Enabled = false;
             backupAndRestoreToolStripMenuItem.Enabled = false;
             settingsToolStripMenuItem.Enabled = false;
             languageToolStripMenuItem.Enabled = false;
@@ -438,7 +438,7 @@ namespace PharmacyDesktop
 
 
             hRToolStripMenuItem3.Enabled = false;
-            toolStripMenuItem4.Enabled = false;
+            permissionsToolStripMenuItem.Enabled = false;
             financeToolStripMenuItem.Enabled = false;
             assetsToolStripMenuItem.Enabled = false;
             cRMToolStripMenuItem.Enabled = false;
@@ -514,34 +514,34 @@ namespace PharmacyDesktop
 
             usersListToolStripMenuItem.Text = "قائمة بالمستخدمين";
 
-            editMenu.Text = "مبيعات";
+            posMenu.Text = "مبيعات";
             newPOSToolStripMenuItem.Text = "مبيعات جديدة";
             returnProductToolStripMenuItem.Text = "استرداد المنتجات";
 
-            inventoryToolStripMenuItem.Text = "المكتبه";
+            libraryToolStripMenuItem.Text = "المكتبه";
 
-            newProductToolStripMenuItem.Text = "منتجات";
-            newProductToolStripMenuItem1.Text = "جديد";
+            productsToolStripMenuItem.Text = "منتجات";
+            newProductToolStripMenuItem.Text = "جديد";
             searchToolStripMenuItem.Text = "بحث بالباركود";
             searchMedicineToolStripMenuItem.Text = "بحث";
 
 
 
-            newInventoryToolStripMenuItem.Text = "مخزن";
+            inventoryToolStripMenuItem.Text = "مخزن";
             newToolStripMenuItem.Text = "جديد";
             searchToolStripMenuItem4.Text = "بحث";
 
 
-            newCustomerToolStripMenuItem.Text = "عملاء";
+            customerToolStripMenuItem.Text = "عملاء";
 
             newToolStripMenuItem1.Text = "جديد";
             searchToolStripMenuItem1.Text = "بحث";
 
-            newVendorToolStripMenuItem.Text = "الشركات الطبية";
+            medicalCompanyToolStripMenuItem.Text = "الشركات الطبية";
             newToolStripMenuItem2.Text = "جديد";
             searchToolStripMenuItem2.Text = "بحث";
 
-            newMedicalSalesAgentToolStripMenuItem.Text = "مندوب مبيعات";
+            medicalSalesAgentToolStripMenuItem.Text = "مندوب مبيعات";
             newToolStripMenuItem3.Text = "جديد";
             searchToolStripMenuItem3.Text = "بحث";
 
@@ -555,7 +555,7 @@ namespace PharmacyDesktop
             configurationsToolStripMenuItem.Text = "تهيئة";
 
 
-            viewMenu.Text = "إدارة البرنامج";
+            administrationMenu.Text = "إدارة البرنامج";
 
 
 
@@ -600,7 +600,7 @@ namespace PharmacyDesktop
             searchToolStripMenuItem5.Text = "بحث";
             attendanceToolStripMenuItem2.Text = "الحضور و الانصراف";
             newToolStripMenuItem7.Text = "جديد";
-            toolStripMenuItem4.Text = "الصلاحيات";
+            permissionsToolStripMenuItem.Text = "الصلاحيات";
             changePasswordToolStripMenuItem.Text = "نفيير كلمة السر";
 
             helpPDFFIleToolStripMenuItem.Text = "ملف المساعدة";
@@ -615,7 +615,7 @@ namespace PharmacyDesktop
             helpPDFFIleToolStripMenuItem.Text = "Help FIle";
             changePasswordToolStripMenuItem.Text = "Change Password";
 
-            toolStripMenuItem4.Text = "Permissions";
+            permissionsToolStripMenuItem.Text = "Permissions";
             newToolStripMenuItem7.Text = "New";
             attendanceToolStripMenuItem2.Text = "Attendance";
             searchToolStripMenuItem5.Text = "Search";
@@ -654,24 +654,24 @@ namespace PharmacyDesktop
             userManagmentToolStripMenuItem.Text = "User Management";
             newUserToolStripMenuItem.Text = "New User";
             usersListToolStripMenuItem.Text = "Users List";
-            editMenu.Text = "POS";
+            posMenu.Text = "POS";
             newPOSToolStripMenuItem.Text = "New POS";
             returnProductToolStripMenuItem.Text = "Return Product";
-            inventoryToolStripMenuItem.Text = "Library";
-            newProductToolStripMenuItem.Text = "Product";
-            newProductToolStripMenuItem1.Text = "New";
+            libraryToolStripMenuItem.Text = "Library";
+            productsToolStripMenuItem.Text = "Product";
+            newProductToolStripMenuItem.Text = "New";
             searchToolStripMenuItem.Text = "Barcode Search";
             searchMedicineToolStripMenuItem.Text = "Browse";
-            newInventoryToolStripMenuItem.Text = "Inventory";
+            inventoryToolStripMenuItem.Text = "Inventory";
             newToolStripMenuItem.Text = "New";
             searchToolStripMenuItem4.Text = "Search";
-            newCustomerToolStripMenuItem.Text = "Customer";
+            customerToolStripMenuItem.Text = "Customer";
             newToolStripMenuItem1.Text = "New";
             searchToolStripMenuItem1.Text = "Search";
-            newVendorToolStripMenuItem.Text = "Medical Company";
+            medicalCompanyToolStripMenuItem.Text = "Medical Company";
             newToolStripMenuItem2.Text = "New";
             searchToolStripMenuItem2.Text = "Search";
-            newMedicalSalesAgentToolStripMenuItem.Text = "Medical Sales Agent";
+            medicalSalesAgentToolStripMenuItem.Text = "Medical Sales Agent";
             newToolStripMenuItem3.Text = "New";
             searchToolStripMenuItem3.Text = "Search";
             ordersToolStripMenuItem.Text = "Orders";
@@ -680,11 +680,11 @@ namespace PharmacyDesktop
             reportsToolStripMenuItem.Text = "Reports";
             reportsToolStripMenuItem1.Text = "Reports";
             configurationsToolStripMenuItem.Text = "Configurations";
-            viewMenu.Text = "Administration";
+            administrationMenu.Text = "Administration";
 
-            // toolStripMenuItem1 gets an English caption here but none in changeLanguageToArabic,
+            // catalogueToolStripMenuItem gets an English caption here but none in changeLanguageToArabic,
             // so after switching to Arabic it keeps this caption.
-            toolStripMenuItem1.Text = "Catalogue";
+            catalogueToolStripMenuItem.Text = "Catalogue";
             backupAndRestoreToolStripMenuItem.Text = "Backup and Restore";
             settingsToolStripMenuItem.Text = "Settings";
             languageToolStripMenuItem.Text = "Language";
@@ -708,7 +708,7 @@ namespace PharmacyDesktop
             p.Show();
         }
 
-        private void EditMenu_Click(object sender, EventArgs e)
+        private void PosMenu_Click(object sender, EventArgs e)
         {
 
         }
@@ -720,12 +720,12 @@ namespace PharmacyDesktop
             p.Show();
         }
 
-        private void ViewMenu_Click(object sender, EventArgs e)
+        private void AdministrationMenu_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void ToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void CatalogueToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
         }
@@ -763,17 +763,17 @@ namespace PharmacyDesktop
             f.Show();
         }
 
-        private void newProductToolStripMenuItem_Click(object sender, EventArgs e)
+        private void productsToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void newInventoryToolStripMenuItem_Click(object sender, EventArgs e)
+        private void inventoryToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void newCustomerToolStripMenuItem_Click(object sender, EventArgs e)
+        private void customerToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
         }
@@ -788,17 +788,17 @@ namespace PharmacyDesktop
 
         }
 
-        private void newVendorToolStripMenuItem_Click(object sender, EventArgs e)
+        private void medicalCompanyToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void newMedicalSalesAgentToolStripMenuItem_Click(object sender, EventArgs e)
+        private void medicalSalesAgentToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void newProductToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void newProductToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmNewProduct newProduct = new frmNewProduct();
             newProduct.MdiParent = this;

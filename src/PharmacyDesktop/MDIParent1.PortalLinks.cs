@@ -78,10 +78,9 @@ namespace PharmacyDesktop
         }
 
         /// <summary>
-        /// Opens the prescription upload page. The oddly named menu item is the one that carries
-        /// this action.
+        /// Opens the prescription upload page.
         /// </summary>
-        private void sToolStripMenuItem_Click(object sender, EventArgs e)
+        private void uploadPrescriptionToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             Process.Start("https://portal.example/UploadPrescription.aspx");
         }
@@ -112,10 +111,9 @@ namespace PharmacyDesktop
         }
 
         /// <summary>
-        /// Opens the end-user order page for medicine. The generic item name does not show what it
-        /// does, so the page name is the only guide.
+        /// Opens the end-user order page for medicine.
         /// </summary>
-        private void toolStripMenuItem3_Click(object sender, EventArgs e)
+        private void orderMedicineToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Process.Start("https://portal.example/endUserOrderMedicine.aspx");
         }

@@ -155,11 +155,7 @@ namespace PharmacyDesktop
             Obj.Show();
         }
 
-        /// <summary>
-        /// This item has only a generated name, and its Click and MouseMove handlers are tied to it
-        /// by that name. Renaming the item in the designer means rewiring both events.
-        /// </summary>
-        private void toolStripMenuItem4_Click(object sender, EventArgs e)
+        private void permissionsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmUser_Permissions Obj = new frmUser_Permissions();
             Obj.MdiParent = this;
@@ -188,7 +184,7 @@ namespace PharmacyDesktop
             toolStripStatusLabel.Text = "Return Product from Invoice";
         }
 
-        private void newProductToolStripMenuItem1_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
+        private void newProductToolStripMenuItem_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             toolStripStatusLabel.Text = "Add New Product to the System in order to use it at POS";
         }
@@ -398,9 +394,9 @@ namespace PharmacyDesktop
         }
 
         /// <summary>
-        /// Pairs with toolStripMenuItem4_Click, which opens the user permissions window.
+        /// Pairs with permissionsToolStripMenuItem_Click, which opens the user permissions window.
         /// </summary>
-        private void toolStripMenuItem4_MouseMove(object sender, MouseEventArgs e)
+        private void permissionsToolStripMenuItem_MouseMove(object sender, MouseEventArgs e)
         {
             toolStripStatusLabel.Text = "Customize System Permissions to A Specific User.";
         }

@@ -258,8 +258,8 @@ namespace PharmacyDesktop
                         userManagmentToolStripMenuItem.Enabled = false;
 
                         configurationsToolStripMenuItem.Enabled = false;
-                        newVendorToolStripMenuItem.Enabled = false;
-                        newMedicalSalesAgentToolStripMenuItem.Enabled = false;
+                        medicalCompanyToolStripMenuItem.Enabled = false;
+                        medicalSalesAgentToolStripMenuItem.Enabled = false;
                         hRToolStripMenuItem3.Enabled = false;
                         reportsToolStripMenuItem.Enabled = false;
                     }

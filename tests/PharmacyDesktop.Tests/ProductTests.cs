@@ -14,7 +14,7 @@ namespace PharmacyDesktop.Tests
             Db.Fresh();
             Db.Execute("insert into Mecial_Companies (Company_Name) values ('Pharco')");
             var main = StartTests.SignedInMain();
-            Priv.Click(main, "newProductToolStripMenuItem1_Click");
+            Priv.Click(main, "newProductToolStripMenuItem_Click");
             var form = Ui.Child<frmNewProduct>(main);
             using (var d = new Dialogs())
             {

@@ -30,8 +30,8 @@ namespace PharmacyDesktop.Tests
                 main.Show();
                 Assert.Equal("1", myClass.Users_PK);
                 Assert.True(myClass.isAdmin);
-                Assert.False(Priv.Get<ToolStripMenuItem>(main, "editMenu").Enabled);
-                Assert.False(Priv.Get<ToolStripMenuItem>(main, "inventoryToolStripMenuItem").Enabled);
+                Assert.False(Priv.Get<ToolStripMenuItem>(main, "posMenu").Enabled);
+                Assert.False(Priv.Get<ToolStripMenuItem>(main, "libraryToolStripMenuItem").Enabled);
                 Assert.False(Priv.Get<ToolStripMenuItem>(main, "financeToolStripMenuItem").Enabled);
                 Assert.Contains(main.MdiChildren, f => f is frmActiviate);
                 main.Hide();

@@ -91,7 +91,7 @@ namespace PharmacyDesktop.Tests
             Db.Fresh();
             Db.Execute("insert into Users (User_FirstName, User_LastName, User_LogIn_Name, User_Pwd, isEmployee, isSystemAdmin) values ('Mona', 'Samir', 'mona', 'secret', -1, 0)");
             var admin = StartTests.SignedInMain();
-            Priv.Click(admin, "toolStripMenuItem4_Click");
+            Priv.Click(admin, "permissionsToolStripMenuItem_Click");
             var form = Ui.Child<frmUser_Permissions>(admin);
             var keys = Priv.Get<CheckedListBox>(form, "chkForms_List");
             Assert.Equal(40, keys.Items.Count);
@@ -105,7 +105,7 @@ namespace PharmacyDesktop.Tests
             Assert.True(SignsIn("mona", "secret"));
             var main = new MDIParent1();
             Priv.Call(main, "admin_permissions");
-            string[] keyed = { "newPOSToolStripMenuItem", "returnProductToolStripMenuItem", "newProductToolStripMenuItem1", "searchToolStripMenuItem",
+            string[] keyed = { "newPOSToolStripMenuItem", "returnProductToolStripMenuItem", "newProductToolStripMenuItem", "searchToolStripMenuItem",
                 "searchMedicineToolStripMenuItem", "medicineLIbraryToolStripMenuItem", "newToolStripMenuItem", "searchToolStripMenuItem4", "browseToolStripMenuItem",
                 "newToolStripMenuItem1", "searchToolStripMenuItem1", "montlyOrderToolStripMenuItem", "newToolStripMenuItem2", "searchToolStripMenuItem2",
                 "newToolStripMenuItem3", "searchToolStripMenuItem3", "newOrderToolStripMenuItem", "searchOrdersToolStripMenuItem", "orderToInventroyToolStripMenuItem",
