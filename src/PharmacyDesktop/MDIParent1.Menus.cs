@@ -822,9 +822,8 @@ namespace PharmacyDesktop
         }
 
         /// <summary>
-        /// This handler opens the user search form, even though the Customer menu holds the item it
-        /// is attached to in the permission code. Check the designer wiring before changing either
-        /// one.
+        /// Opens the customer search. No menu item calls it: Customer > Search calls
+        /// searchToolStripMenuItem1_Click_1, which opens the same form.
         /// </summary>
         private void searchToolStripMenuItem1_Click(object sender, EventArgs e)
         {
@@ -834,8 +833,7 @@ namespace PharmacyDesktop
         }
 
         /// <summary>
-        /// This opens frmNewUser rather than a customer form. The menu it is wired to decides what
-        /// the user sees.
+        /// Customer > New: frmNewUser adds a customer.
         /// </summary>
         private void newToolStripMenuItem1_Click(object sender, EventArgs e)
         {

@@ -213,8 +213,7 @@ namespace PharmacyDesktop
 
             /// <summary>
             /// Reads this user's permission rows for myClass.Users_PK and passes each row's form
-            /// list key to EnableMenu. Nothing in the form calls it; MDIParent1_Load calls
-            /// admin_permissions instead.
+            /// list key to EnableMenu. admin_permissions calls it, after disableMenus.
             /// </summary>
             private void load_user_permissions () 
             {
