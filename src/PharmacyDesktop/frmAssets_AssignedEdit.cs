@@ -52,26 +52,25 @@ namespace PharmacyDesktop
             // Edits the single asset whose key is in myClass.Assets_PK, which must hold that key
             // before Load runs; if no row matches, the fields keep their defaults.
             string selectSQL = "SELECT * FROM Assets where Assets_PK=" + myClass.Assets_PK;
-            DataSet ds_check_version = cPublic.getDataSet_Access(selectSQL);
-            if (ds_check_version.Tables.Count > 0)
+            DataSet ds = cPublic.getDataSet_Access(selectSQL);
+            if (ds.Tables.Count > 0)
             {
-                if (ds_check_version.Tables[0].Rows.Count > 0)
+                if (ds.Tables[0].Rows.Count > 0)
                 {
-                    ListItem item = new ListItem();
                     // Turns the stored foreign key into a list position, so it depends on the
                     // lists loaded in Load.
-                    ddlCompany.SelectedIndex = myClass.getIdFromComboBoxText(ddlCompany, ds_check_version.Tables[0].Rows[0]["Company_FK"].ToString());
-                    ddlAssets_FK.SelectedIndex = myClass.getIdFromComboBoxText(ddlAssets_FK, ds_check_version.Tables[0].Rows[0]["Assets_Type_FK"].ToString());
-                    ddlAssignedToUser_FK.SelectedIndex = myClass.getIdFromComboBoxText(ddlAssignedToUser_FK, ds_check_version.Tables[0].Rows[0]["AssignedToUser_FK"].ToString());
-                    txtAsset_Name.Text = ds_check_version.Tables[0].Rows[0]["Asset_Name"].ToString();
-                    txtModel_Info.Text = ds_check_version.Tables[0].Rows[0]["Model_Info"].ToString();
-                    txtSerial_Number.Text = ds_check_version.Tables[0].Rows[0]["Serial_Number"].ToString();
-                    txtMfg_Name.Text = ds_check_version.Tables[0].Rows[0]["Mfg_Name"].ToString();
-                    txtMfg_Date.Value = Convert.ToDateTime(ds_check_version.Tables[0].Rows[0]["Mfg_Date"]);
-                    txtLic_Expire_Date.Value = Convert.ToDateTime(ds_check_version.Tables[0].Rows[0]["Lic_Expire_Date"]);
-                    txtDistributer_Co.Text = ds_check_version.Tables[0].Rows[0]["Distributer_Co"].ToString();
-                    txtDistributer_Mobile.Text = ds_check_version.Tables[0].Rows[0]["Distributer_Mobile"].ToString();
-                    txtDistributer_Tel.Text = ds_check_version.Tables[0].Rows[0]["Distributer_Tel"].ToString();
+                    ddlCompany.SelectedIndex = myClass.getIdFromComboBoxText(ddlCompany, ds.Tables[0].Rows[0]["Company_FK"].ToString());
+                    ddlAssets_FK.SelectedIndex = myClass.getIdFromComboBoxText(ddlAssets_FK, ds.Tables[0].Rows[0]["Assets_Type_FK"].ToString());
+                    ddlAssignedToUser_FK.SelectedIndex = myClass.getIdFromComboBoxText(ddlAssignedToUser_FK, ds.Tables[0].Rows[0]["AssignedToUser_FK"].ToString());
+                    txtAsset_Name.Text = ds.Tables[0].Rows[0]["Asset_Name"].ToString();
+                    txtModel_Info.Text = ds.Tables[0].Rows[0]["Model_Info"].ToString();
+                    txtSerial_Number.Text = ds.Tables[0].Rows[0]["Serial_Number"].ToString();
+                    txtMfg_Name.Text = ds.Tables[0].Rows[0]["Mfg_Name"].ToString();
+                    txtMfg_Date.Value = Convert.ToDateTime(ds.Tables[0].Rows[0]["Mfg_Date"]);
+                    txtLic_Expire_Date.Value = Convert.ToDateTime(ds.Tables[0].Rows[0]["Lic_Expire_Date"]);
+                    txtDistributer_Co.Text = ds.Tables[0].Rows[0]["Distributer_Co"].ToString();
+                    txtDistributer_Mobile.Text = ds.Tables[0].Rows[0]["Distributer_Mobile"].ToString();
+                    txtDistributer_Tel.Text = ds.Tables[0].Rows[0]["Distributer_Tel"].ToString();
                 }
             }
         }
@@ -79,22 +78,22 @@ namespace PharmacyDesktop
         {
             dataGridView1.Rows.Clear();
             string selectSQL = "SELECT * FROM vw_Assets_Assigned_List where Assets_FK=" + myClass.Assets_PK;
-            DataSet ds_check_version = cPublic.getDataSet_Access(selectSQL);
-            if (ds_check_version.Tables.Count > 0)
+            DataSet ds = cPublic.getDataSet_Access(selectSQL);
+            if (ds.Tables.Count > 0)
             {
-                if (ds_check_version.Tables[0].Rows.Count > 0)
+                if (ds.Tables[0].Rows.Count > 0)
                 {
-                    for (int i = 0; i < ds_check_version.Tables[0].Rows.Count; i++)
+                    for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                     {
-                        dataGridView1.Rows.Add(ds_check_version.Tables[0].Rows[i]["From_User"].ToString(),
-                            ds_check_version.Tables[0].Rows[i]["From_User_Mobile"].ToString(),
-                            ds_check_version.Tables[0].Rows[i]["To_User"].ToString(),
-                            ds_check_version.Tables[0].Rows[i]["To_User_Mobile"].ToString(),
-                            ds_check_version.Tables[0].Rows[i]["CreatedDate"].ToString());
+                        dataGridView1.Rows.Add(ds.Tables[0].Rows[i]["From_User"].ToString(),
+                            ds.Tables[0].Rows[i]["From_User_Mobile"].ToString(),
+                            ds.Tables[0].Rows[i]["To_User"].ToString(),
+                            ds.Tables[0].Rows[i]["To_User_Mobile"].ToString(),
+                            ds.Tables[0].Rows[i]["CreatedDate"].ToString());
                         // The hidden box is overwritten on every row, so after the loop it holds
                         // From_User_FK of the last row the view returns, or keeps its old text
                         // when there are none.
-                        txtFrom_User_FK.Text = ds_check_version.Tables[0].Rows[i]["From_User_FK"].ToString();
+                        txtFrom_User_FK.Text = ds.Tables[0].Rows[i]["From_User_FK"].ToString();
                     }
                 }
             }
@@ -353,7 +352,7 @@ namespace PharmacyDesktop
                 }
                 else
                 {
-                    ListItem item = new ListItem();
+                    ListItem item;
                     using (OleDbConnection con = new OleDbConnection(myClass.accessConnectionString))
                     {
                         using (OleDbCommand cmd = con.CreateCommand())

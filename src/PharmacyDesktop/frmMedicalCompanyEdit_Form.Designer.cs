@@ -42,12 +42,12 @@ namespace PharmacyDesktop
             this.btnSave = new System.Windows.Forms.Button();
             this.label3 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.EMail = new System.Windows.Forms.Label();
+            this.lblMobile = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.lblProductPK = new System.Windows.Forms.Label();
+            this.lblMecial_Companies_PK = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).BeginInit();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
@@ -159,15 +159,15 @@ namespace PharmacyDesktop
             this.label2.TabIndex = 10;
             this.label2.Text = "Tel";
             // 
-            // EMail
+            // lblMobile
             // 
-            this.EMail.AutoSize = true;
-            this.EMail.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.EMail.Location = new System.Drawing.Point(29, 228);
-            this.EMail.Name = "EMail";
-            this.EMail.Size = new System.Drawing.Size(49, 17);
-            this.EMail.TabIndex = 10;
-            this.EMail.Text = "Mobile";
+            this.lblMobile.AutoSize = true;
+            this.lblMobile.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMobile.Location = new System.Drawing.Point(29, 228);
+            this.lblMobile.Name = "lblMobile";
+            this.lblMobile.Size = new System.Drawing.Size(49, 17);
+            this.lblMobile.TabIndex = 10;
+            this.lblMobile.Text = "Mobile";
             // 
             // label4
             // 
@@ -201,7 +201,7 @@ namespace PharmacyDesktop
             // 
             // groupBox1
             // 
-            this.groupBox1.Controls.Add(this.lblProductPK);
+            this.groupBox1.Controls.Add(this.lblMecial_Companies_PK);
             this.groupBox1.Controls.Add(this.ddlCountry_FK);
             this.groupBox1.Controls.Add(this.label5);
             this.groupBox1.Controls.Add(this.txtCompany_Name);
@@ -213,7 +213,7 @@ namespace PharmacyDesktop
             this.groupBox1.Controls.Add(this.txtCompany_Mobile);
             this.groupBox1.Controls.Add(this.label2);
             this.groupBox1.Controls.Add(this.txtCompany_EMail);
-            this.groupBox1.Controls.Add(this.EMail);
+            this.groupBox1.Controls.Add(this.lblMobile);
             this.groupBox1.Controls.Add(this.label4);
             this.groupBox1.Controls.Add(this.label1);
             this.groupBox1.Controls.Add(this.label8);
@@ -225,16 +225,16 @@ namespace PharmacyDesktop
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "Medical Company";
             // 
-            // lblProductPK
+            // lblMecial_Companies_PK
             // 
-            this.lblProductPK.AutoSize = true;
-            this.lblProductPK.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblProductPK.Location = new System.Drawing.Point(472, 390);
-            this.lblProductPK.Name = "lblProductPK";
-            this.lblProductPK.Size = new System.Drawing.Size(89, 17);
-            this.lblProductPK.TabIndex = 28;
-            this.lblProductPK.Text = "lblProductPK";
-            this.lblProductPK.Visible = false;
+            this.lblMecial_Companies_PK.AutoSize = true;
+            this.lblMecial_Companies_PK.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMecial_Companies_PK.Location = new System.Drawing.Point(472, 390);
+            this.lblMecial_Companies_PK.Name = "lblMecial_Companies_PK";
+            this.lblMecial_Companies_PK.Size = new System.Drawing.Size(89, 17);
+            this.lblMecial_Companies_PK.TabIndex = 28;
+            this.lblMecial_Companies_PK.Text = "lblMecial_Companies_PK";
+            this.lblMecial_Companies_PK.Visible = false;
             // 
             // frmMedicalCompanyEdit_Form
             // 
@@ -271,10 +271,10 @@ namespace PharmacyDesktop
         private System.Windows.Forms.TextBox txtCompany_Mobile;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.TextBox txtCompany_EMail;
-        private System.Windows.Forms.Label EMail;
+        private System.Windows.Forms.Label lblMobile;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.Label lblProductPK;
+        private System.Windows.Forms.Label lblMecial_Companies_PK;
     }
 }

@@ -51,8 +51,7 @@ namespace PharmacyDesktop
 
                         // validate_data has made sure a country is selected; the selected combo item
                         // is cast to ListItem and its Value is bound as Country_FK.
-                        ListItem element = new ListItem();
-                        element = (ListItem)ddlCountry_FK.SelectedItem;
+                        ListItem element = (ListItem)ddlCountry_FK.SelectedItem;
                         cmd.Parameters.Add("@Country_FK", OleDbType.BigInt).Value = element.Value;
 
                         cmd.Parameters.Add("@Company_Mobile", OleDbType.VarChar).Value = FilterSpecialCharacters(txtCompany_Mobile.Text.Trim());
@@ -60,7 +59,7 @@ namespace PharmacyDesktop
                         cmd.Parameters.Add("@Company_Fax", OleDbType.VarChar).Value = FilterSpecialCharacters(txtCompany_Fax.Text.Trim());
                         // The record key comes from the hidden label filled during Load, not from
                         // anything the user edits.
-                        cmd.Parameters.Add("@Mecial_Companies_PK", OleDbType.Integer).Value = lblProductPK.Text.Trim();
+                        cmd.Parameters.Add("@Mecial_Companies_PK", OleDbType.Integer).Value = lblMecial_Companies_PK.Text.Trim();
 
 
                         connection.Open();
@@ -113,22 +112,22 @@ namespace PharmacyDesktop
         /// </summary>
         private string FilterSpecialCharacters(string strText)
         {
-            string xx = strText.Trim();
+            string strReturn = strText.Trim();
 
-            xx = RemoveSpecialChars(xx, ';');
-            xx = RemoveSpecialChars(xx, '!');
-            xx = RemoveSpecialChars(xx, ',');
-            xx = RemoveSpecialChars(xx, '#');
-            xx = RemoveSpecialChars(xx, '$');
-            xx = RemoveSpecialChars(xx, '%');
-            xx = RemoveSpecialChars(xx, '^');
-            xx = RemoveSpecialChars(xx, '&');
-            xx = RemoveSpecialChars(xx, '*');
-            xx = RemoveSpecialChars(xx, '(');
-            xx = RemoveSpecialChars(xx, ')');
-            xx = RemoveSpecialChars(xx, ']');
-            xx = RemoveSpecialChars(xx, '[');
-            return xx.Trim();
+            strReturn = RemoveSpecialChars(strReturn, ';');
+            strReturn = RemoveSpecialChars(strReturn, '!');
+            strReturn = RemoveSpecialChars(strReturn, ',');
+            strReturn = RemoveSpecialChars(strReturn, '#');
+            strReturn = RemoveSpecialChars(strReturn, '$');
+            strReturn = RemoveSpecialChars(strReturn, '%');
+            strReturn = RemoveSpecialChars(strReturn, '^');
+            strReturn = RemoveSpecialChars(strReturn, '&');
+            strReturn = RemoveSpecialChars(strReturn, '*');
+            strReturn = RemoveSpecialChars(strReturn, '(');
+            strReturn = RemoveSpecialChars(strReturn, ')');
+            strReturn = RemoveSpecialChars(strReturn, ']');
+            strReturn = RemoveSpecialChars(strReturn, '[');
+            return strReturn.Trim();
         }
 
         /// <summary>
@@ -157,14 +156,14 @@ namespace PharmacyDesktop
 
             // Set before the query, so the key is present even when no row is found. A found row
             // overwrites it.
-            lblProductPK.Text = myClass.Mecial_Companies_PK;
+            lblMecial_Companies_PK.Text = myClass.Mecial_Companies_PK;
             DataSet myDs_Edit = cPublic.getDataSet_Access("select * from vw_Medical_Company where Mecial_Companies_PK=" + myClass.Mecial_Companies_PK);
             // With no table or no row, the fields stay blank.
             if (myDs_Edit.Tables.Count > 0)
             {
                 if (myDs_Edit.Tables[0].Rows.Count > 0)
                 {
-                    lblProductPK.Text = myDs_Edit.Tables[0].Rows[0]["Mecial_Companies_PK"].ToString();
+                    lblMecial_Companies_PK.Text = myDs_Edit.Tables[0].Rows[0]["Mecial_Companies_PK"].ToString();
                     groupBox1.Visible = true;
 
                     txtCompany_Name.Text = myDs_Edit.Tables[0].Rows[0]["Company_Name"].ToString();
@@ -174,8 +173,6 @@ namespace PharmacyDesktop
                     txtCompany_Tel.Text = myDs_Edit.Tables[0].Rows[0]["Company_Tel"].ToString();
                     txtCompany_Fax.Text = myDs_Edit.Tables[0].Rows[0]["Company_Fax"].ToString();
                     ddlCountry_FK.SelectedIndex = myClass.getIdFromComboBoxText(ddlCountry_FK, myDs_Edit.Tables[0].Rows[0]["Country_FK"].ToString());
-                    ListItem element = new ListItem();
-                    element = (ListItem)ddlCountry_FK.SelectedItem;
                     btnSave.Enabled = true;
                 }
             }
@@ -219,8 +216,7 @@ namespace PharmacyDesktop
             label8.Text = "الاسم";
             label4.Text = "الموقع الالكتروني";
             label1.Text = "البريد الالكتروني";
-            // The label named EMail is the Mobile caption in the designer.
-            EMail.Text = "تليفون محمول";
+            lblMobile.Text = "تليفون محمول";
             label2.Text = "تليفون";
             label3.Text = "فاكس";
             btnSave.Text = "تحديث";

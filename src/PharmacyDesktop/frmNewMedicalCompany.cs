@@ -18,11 +18,11 @@ namespace PharmacyDesktop
         private GroupBox groupBox1;
         private TextBox txtCompany_Website;
         private ErrorProvider errorProvider1;
-        private Button btnNewOrder;
+        private Button btnNew;
         private Button btnSave;
         private TextBox txtCompany_Mobile;
         private TextBox txtCompany_EMail;
-        private Label EMail;
+        private Label lblMobile;
         private Label label4;
         private Label label1;
         private Label label8;
@@ -49,8 +49,6 @@ namespace PharmacyDesktop
             if (ddlCountry_FK.Items.Count > 0)
             {
                 ddlCountry_FK.SelectedIndex = 0;
-                var listItem = new ListItem();
-                listItem = (ListItem) ddlCountry_FK.SelectedItem;
             }
             else
             {
@@ -58,7 +56,7 @@ namespace PharmacyDesktop
                 // SelectedIndex = 0 would throw ArgumentOutOfRangeException on an empty list. Both
                 // buttons are disabled for that reason.
                 btnSave.Enabled = false;
-                btnNewOrder.Enabled = false;
+                btnNew.Enabled = false;
             }
             loadSystemLanguage();
         }
@@ -99,11 +97,11 @@ namespace PharmacyDesktop
             label8.Text = "الاسم";
             label4.Text = "الموقع الالكتروني";
             label1.Text = "البريد الالكتروني";
-            EMail.Text = "تليفون محمول";
+            lblMobile.Text = "تليفون محمول";
             label2.Text = "تليفون";
             label3.Text = "فاكس";
             btnSave.Text = "تحديث";
-            btnNewOrder.Text = "جديد";
+            btnNew.Text = "جديد";
         }
 
         private void btnSave_Click(object sender, EventArgs e)
@@ -117,13 +115,13 @@ namespace PharmacyDesktop
                 // The name is filtered the same way as the inserted value, so the lookup matches
                 // names as they were stored. Apostrophes survive the filter, so they are doubled
                 // here. The parameterised insert takes them unchanged.
-                bool flag =
+                bool isExists =
                     myClass.HasRows(
                         "select Company_Name from Mecial_Companies where Company_Name='" +
                         FilterSpecialCharacters(txtCompany_Name.Text.Trim()).Replace("'", "''") + "'");
                 // The existence check runs before validate_data, so the lookup happens even when
                 // required fields are still empty.
-                if (flag)
+                if (isExists)
                     MessageBox.Show("Medical company already exists.", "Visit Clinic - Pharmacy", MessageBoxButtons.OK,
                         MessageBoxIcon.Exclamation);
                 else if (!validate_data())
@@ -145,10 +143,9 @@ namespace PharmacyDesktop
                         FilterSpecialCharacters(txtCompany_Website.Text.Trim());
                     oleDbCommand.Parameters.Add(new OleDbParameter("@Company_EMail", OleDbType.VarChar)).Value =
                         FilterSpecialCharacters(txtCompany_EMail.Text.Trim());
-                    var listItem = new ListItem();
                     // The cast assumes the combo holds ListItem objects. Any other item type
                     // throws InvalidCastException here.
-                    listItem = (ListItem) ddlCountry_FK.SelectedItem;
+                    var listItem = (ListItem) ddlCountry_FK.SelectedItem;
                     // The key arrives as the ListItem's string Value and is passed to a BigInt
                     // parameter.
                     oleDbCommand.Parameters.Add(new OleDbParameter("@Country_FK", OleDbType.BigInt)).Value = listItem.Value;
@@ -158,24 +155,24 @@ namespace PharmacyDesktop
                         FilterSpecialCharacters(txtCompany_Tel.Text.Trim());
                     oleDbCommand.Parameters.Add(new OleDbParameter("@Company_Fax", OleDbType.VarChar)).Value =
                         FilterSpecialCharacters(txtCompany_Fax.Text.Trim());
-                    int num;
+                    int numOfRowsAffected;
                     // The connection is closed before the result is checked, so the success
                     // message and Save state do not depend on an open connection, and it is closed
                     // as well when the insert fails.
                     try
                     {
-                        num = oleDbCommand.ExecuteNonQuery();
+                        numOfRowsAffected = oleDbCommand.ExecuteNonQuery();
                     }
                     finally
                     {
                         oleDbConnection.Close();
                     }
                     // When zero rows are affected, no message is shown and Save stays enabled.
-                    if (num >= 1)
+                    if (numOfRowsAffected >= 1)
                     {
                         MessageBox.Show("Medical company added successfully.", "Visit Clinic - Pharmacy",
                             MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        // This blocks a second insert of the same entry. btnNewOrder_Click turns
+                        // This blocks a second insert of the same entry. btnNew_Click turns
                         // Save back on.
                         btnSave.Enabled = false;
                     }
@@ -190,18 +187,18 @@ namespace PharmacyDesktop
         /// </summary>
         private bool validate_data()
         {
-            bool flag = true;
+            bool isValid = true;
             if (FilterSpecialCharacters(txtCompany_Name.Text) == "")
-                flag = false;
+                isValid = false;
             if (FilterSpecialCharacters(txtCompany_EMail.Text) == "")
-                flag = false;
+                isValid = false;
             if (FilterSpecialCharacters(txtCompany_Mobile.Text) == "")
-                flag = false;
+                isValid = false;
             if (FilterSpecialCharacters(txtCompany_Tel.Text) == "")
-                flag = false;
+                isValid = false;
             if (FilterSpecialCharacters(txtCompany_Fax.Text) == "")
-                flag = false;
-            return flag;
+                isValid = false;
+            return isValid;
         }
 
         /// <summary>
@@ -211,20 +208,20 @@ namespace PharmacyDesktop
         private string FilterSpecialCharacters(string strText)
         {
             string str = strText.Trim();
-            string strText1 = RemoveSpecialChars(str, ';');
-            string strText2 = RemoveSpecialChars(strText1, '!');
-            string strText3 = RemoveSpecialChars(strText2, ',');
-            string strText4 = RemoveSpecialChars(strText3, '#');
-            string strText5 = RemoveSpecialChars(strText4, '$');
-            string strText6 = RemoveSpecialChars(strText5, '%');
-            string strText7 = RemoveSpecialChars(strText6, '^');
-            string strText8 = RemoveSpecialChars(strText7, '&');
-            string strText9 = RemoveSpecialChars(strText8, '*');
-            string strText10 = RemoveSpecialChars(strText9, '(');
-            string strText11 = RemoveSpecialChars(strText10, ')');
-            string strText12 = RemoveSpecialChars(strText11, ']');
-            string strText13 = RemoveSpecialChars(strText12, '[');
-            return strText13.Trim();
+            str = RemoveSpecialChars(str, ';');
+            str = RemoveSpecialChars(str, '!');
+            str = RemoveSpecialChars(str, ',');
+            str = RemoveSpecialChars(str, '#');
+            str = RemoveSpecialChars(str, '$');
+            str = RemoveSpecialChars(str, '%');
+            str = RemoveSpecialChars(str, '^');
+            str = RemoveSpecialChars(str, '&');
+            str = RemoveSpecialChars(str, '*');
+            str = RemoveSpecialChars(str, '(');
+            str = RemoveSpecialChars(str, ')');
+            str = RemoveSpecialChars(str, ']');
+            str = RemoveSpecialChars(str, '[');
+            return str.Trim();
         }
 
         /// <summary>
@@ -386,7 +383,7 @@ namespace PharmacyDesktop
             errorProvider1.SetError(txtCompany_Mobile, "");
         }
 
-        private void btnNewOrder_Click(object sender, EventArgs e)
+        private void btnNew_Click(object sender, EventArgs e)
         {
             // This would throw on an empty list. Load disables this button in that case.
             ddlCountry_FK.SelectedIndex = 0;
@@ -412,11 +409,11 @@ namespace PharmacyDesktop
             var resources = new ComponentResourceManager(typeof(frmNewMedicalCompany));
             groupBox1 = new GroupBox();
             txtCompany_Website = new TextBox();
-            btnNewOrder = new Button();
+            btnNew = new Button();
             btnSave = new Button();
             txtCompany_Mobile = new TextBox();
             txtCompany_EMail = new TextBox();
-            EMail = new Label();
+            lblMobile = new Label();
             label4 = new Label();
             label1 = new Label();
             label8 = new Label();
@@ -436,7 +433,7 @@ namespace PharmacyDesktop
             groupBox1.Controls.Add(label5);
             groupBox1.Controls.Add(txtCompany_Name);
             groupBox1.Controls.Add(txtCompany_Website);
-            groupBox1.Controls.Add(btnNewOrder);
+            groupBox1.Controls.Add(btnNew);
             groupBox1.Controls.Add(btnSave);
             groupBox1.Controls.Add(txtCompany_Fax);
             groupBox1.Controls.Add(txtCompany_Tel);
@@ -444,7 +441,7 @@ namespace PharmacyDesktop
             groupBox1.Controls.Add(txtCompany_Mobile);
             groupBox1.Controls.Add(label2);
             groupBox1.Controls.Add(txtCompany_EMail);
-            groupBox1.Controls.Add(EMail);
+            groupBox1.Controls.Add(lblMobile);
             groupBox1.Controls.Add(label4);
             groupBox1.Controls.Add(label1);
             groupBox1.Controls.Add(label8);
@@ -462,15 +459,15 @@ namespace PharmacyDesktop
             txtCompany_Website.Size = new Size(380, 23);
             txtCompany_Website.TabIndex = 3;
             txtCompany_Website.KeyDown += txtCompany_Website_KeyDown;
-            // btnNewOrder
-            btnNewOrder.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            btnNewOrder.Location = new Point(354, 377);
-            btnNewOrder.Name = "btnNewOrder";
-            btnNewOrder.Size = new Size(168, 30);
-            btnNewOrder.TabIndex = 25;
-            btnNewOrder.Text = "New Company";
-            btnNewOrder.UseVisualStyleBackColor = true;
-            btnNewOrder.Click += btnNewOrder_Click;
+            // btnNew
+            btnNew.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            btnNew.Location = new Point(354, 377);
+            btnNew.Name = "btnNew";
+            btnNew.Size = new Size(168, 30);
+            btnNew.TabIndex = 25;
+            btnNew.Text = "New Company";
+            btnNew.UseVisualStyleBackColor = true;
+            btnNew.Click += btnNew_Click;
             // btnSave
             btnSave.Location = new Point(159, 377);
             btnSave.Name = "btnSave";
@@ -493,14 +490,14 @@ namespace PharmacyDesktop
             txtCompany_EMail.Size = new Size(380, 23);
             txtCompany_EMail.TabIndex = 3;
             txtCompany_EMail.KeyDown += txtCompany_EMail_KeyDown;
-            // EMail
-            EMail.AutoSize = true;
-            EMail.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            EMail.Location = new Point(29, 228);
-            EMail.Name = "EMail";
-            EMail.Size = new Size(49, 17);
-            EMail.TabIndex = 10;
-            EMail.Text = "Mobile";
+            // lblMobile
+            lblMobile.AutoSize = true;
+            lblMobile.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lblMobile.Location = new Point(29, 228);
+            lblMobile.Name = "lblMobile";
+            lblMobile.Size = new Size(49, 17);
+            lblMobile.TabIndex = 10;
+            lblMobile.Text = "Mobile";
             // label4
             label4.AutoSize = true;
             label4.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);

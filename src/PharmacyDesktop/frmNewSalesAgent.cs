@@ -21,7 +21,7 @@ namespace PharmacyDesktop
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.TextBox txtSales_Agent_Name;
         private System.Windows.Forms.ErrorProvider errorProvider1;
-        private System.Windows.Forms.Button btnNewOrder;
+        private System.Windows.Forms.Button btnNew;
         private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.TextBox txtSales_Agent_EMail;
         private System.Windows.Forms.TextBox txtSales_Agent_Mobile;
@@ -62,17 +62,14 @@ namespace PharmacyDesktop
                 // box.
                 ddlCompany_FK.SelectedIndex = 0;
 
-                ListItem li = new ListItem();
-                li = (ListItem)ddlCompany_FK.SelectedItem;
-
             }
             else
             {
                 // With no companies there is no key for Company_FK. Disabling New Sales Agent also
-                // keeps btnNewOrder_Click from setting SelectedIndex to 0 on an empty list, which
+                // keeps btnNew_Click from setting SelectedIndex to 0 on an empty list, which
                 // would throw.
                 btnSave.Enabled = false;
-                btnNewOrder.Enabled = false;
+                btnNew.Enabled = false;
 
             }
 
@@ -121,7 +118,7 @@ namespace PharmacyDesktop
             this.EMail.Text = "البريد الالكتروني";
 
             this.btnSave.Text = "اضف";
-            this.btnNewOrder.Text = "جديد";
+            this.btnNew.Text = "جديد";
         }
 
         private void btnSave_Click(object sender, System.EventArgs e)
@@ -161,8 +158,7 @@ namespace PharmacyDesktop
             myCommand.Parameters.Add(new OleDbParameter("@Sales_Agent_EMail", OleDbType.VarChar)).Value =
                                              FilterSpecialCharacters(txtSales_Agent_EMail.Text.Trim());
 
-            ListItem myListItem = new ListItem();
-            myListItem = (ListItem)this.ddlCompany_FK.SelectedItem;
+            ListItem myListItem = (ListItem)this.ddlCompany_FK.SelectedItem;
 
             // OLE DB binds parameters by position, not by name, so the four Add calls must stay in
             // the same order as the column list in the INSERT. The value is the
@@ -349,7 +345,7 @@ namespace PharmacyDesktop
 
         }
 
-        private void btnNewOrder_Click(object sender, System.EventArgs e)
+        private void btnNew_Click(object sender, System.EventArgs e)
         {
             // Needs at least one company; the Load handler disables this button when the list is
             // empty.
@@ -385,7 +381,7 @@ namespace PharmacyDesktop
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmNewSalesAgent));
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.txtSales_Agent_Name = new System.Windows.Forms.TextBox();
-            this.btnNewOrder = new System.Windows.Forms.Button();
+            this.btnNew = new System.Windows.Forms.Button();
             this.btnSave = new System.Windows.Forms.Button();
             this.txtSales_Agent_EMail = new System.Windows.Forms.TextBox();
             this.txtSales_Agent_Mobile = new System.Windows.Forms.TextBox();
@@ -403,7 +399,7 @@ namespace PharmacyDesktop
             // 
             this.groupBox1.Controls.Add(this.ddlCompany_FK);
             this.groupBox1.Controls.Add(this.txtSales_Agent_Name);
-            this.groupBox1.Controls.Add(this.btnNewOrder);
+            this.groupBox1.Controls.Add(this.btnNew);
             this.groupBox1.Controls.Add(this.btnSave);
             this.groupBox1.Controls.Add(this.txtSales_Agent_EMail);
             this.groupBox1.Controls.Add(this.txtSales_Agent_Mobile);
@@ -428,16 +424,16 @@ namespace PharmacyDesktop
             this.txtSales_Agent_Name.TabIndex = 2;
             this.txtSales_Agent_Name.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtSales_Agent_Name_KeyDown);
             // 
-            // btnNewOrder
+            // btnNew
             // 
-            this.btnNewOrder.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnNewOrder.Location = new System.Drawing.Point(358, 261);
-            this.btnNewOrder.Name = "btnNewOrder";
-            this.btnNewOrder.Size = new System.Drawing.Size(168, 30);
-            this.btnNewOrder.TabIndex = 25;
-            this.btnNewOrder.Text = "New Sales Agent";
-            this.btnNewOrder.UseVisualStyleBackColor = true;
-            this.btnNewOrder.Click += new System.EventHandler(this.btnNewOrder_Click);
+            this.btnNew.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnNew.Location = new System.Drawing.Point(358, 261);
+            this.btnNew.Name = "btnNew";
+            this.btnNew.Size = new System.Drawing.Size(168, 30);
+            this.btnNew.TabIndex = 25;
+            this.btnNew.Text = "New Sales Agent";
+            this.btnNew.UseVisualStyleBackColor = true;
+            this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
             // 
             // btnSave
             // 

@@ -31,7 +31,7 @@ namespace PharmacyDesktop
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmNewSalesAgentEdit));
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.lblProductPK = new System.Windows.Forms.Label();
+            this.lblSales_Agent_PK = new System.Windows.Forms.Label();
             this.ddlCompany_FK = new System.Windows.Forms.ComboBox();
             this.txtSales_Agent_Name = new System.Windows.Forms.TextBox();
             this.btnSave = new System.Windows.Forms.Button();
@@ -48,7 +48,7 @@ namespace PharmacyDesktop
             // 
             // groupBox1
             // 
-            this.groupBox1.Controls.Add(this.lblProductPK);
+            this.groupBox1.Controls.Add(this.lblSales_Agent_PK);
             this.groupBox1.Controls.Add(this.ddlCompany_FK);
             this.groupBox1.Controls.Add(this.txtSales_Agent_Name);
             this.groupBox1.Controls.Add(this.btnSave);
@@ -66,16 +66,16 @@ namespace PharmacyDesktop
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "Medical Sales Agent Information\'s";
             // 
-            // lblProductPK
+            // lblSales_Agent_PK
             // 
-            this.lblProductPK.AutoSize = true;
-            this.lblProductPK.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblProductPK.Location = new System.Drawing.Point(406, 250);
-            this.lblProductPK.Name = "lblProductPK";
-            this.lblProductPK.Size = new System.Drawing.Size(89, 17);
-            this.lblProductPK.TabIndex = 11;
-            this.lblProductPK.Text = "lblProductPK";
-            this.lblProductPK.Visible = false;
+            this.lblSales_Agent_PK.AutoSize = true;
+            this.lblSales_Agent_PK.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSales_Agent_PK.Location = new System.Drawing.Point(406, 250);
+            this.lblSales_Agent_PK.Name = "lblSales_Agent_PK";
+            this.lblSales_Agent_PK.Size = new System.Drawing.Size(89, 17);
+            this.lblSales_Agent_PK.TabIndex = 11;
+            this.lblSales_Agent_PK.Text = "lblSales_Agent_PK";
+            this.lblSales_Agent_PK.Visible = false;
             // 
             // ddlCompany_FK
             // 
@@ -201,6 +201,6 @@ namespace PharmacyDesktop
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.Label lblProductPK;
+        private System.Windows.Forms.Label lblSales_Agent_PK;
     }
 }

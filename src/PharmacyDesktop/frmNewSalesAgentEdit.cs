@@ -26,7 +26,7 @@ namespace PharmacyDesktop
 
             // This hidden label carries the key into btnSave_Click, where it becomes the WHERE
             // parameter.
-            lblProductPK.Text = myClass.Sales_Agent_PK;
+            lblSales_Agent_PK.Text = myClass.Sales_Agent_PK;
 
             // companies
             myClass.Fill_DropDownList(ddlCompany_FK, "select Mecial_Companies_PK,Company_Name from Mecial_Companies ", "Company_Name", "Mecial_Companies_PK");
@@ -52,10 +52,6 @@ namespace PharmacyDesktop
 
                         // select the agent's company
                         ddlCompany_FK.SelectedIndex = myClass.getIdFromComboBoxText(ddlCompany_FK, ds.Tables[0].Rows[0]["Company_FK"].ToString());
-                        // get value from listitem
-                        ListItem p = new ListItem();
-                        p = (ListItem)ddlCompany_FK.SelectedItem;
-
                         // Saving is enabled only after the agent's row has been found and shown.
                         btnSave.Enabled = true;
                     }
@@ -136,13 +132,12 @@ namespace PharmacyDesktop
                             cmd.Parameters.Add(new OleDbParameter("@Sales_Agent_EMail", OleDbType.VarChar)).Value = FilterSpecialCharacters(txtSales_Agent_EMail.Text.Trim());
 
                             // get value from listitem
-                            ListItem p = new ListItem();
-                            p = (ListItem)ddlCompany_FK.SelectedItem;
+                            ListItem company = (ListItem)ddlCompany_FK.SelectedItem;
 
-                            cmd.Parameters.Add(new OleDbParameter("@Company_FK", OleDbType.BigInt)).Value = p.Value;
+                            cmd.Parameters.Add(new OleDbParameter("@Company_FK", OleDbType.BigInt)).Value = company.Value;
                             // The label text is passed as a string and converted to BigInt by the
                             // provider.
-                            cmd.Parameters.Add(new OleDbParameter("@Sales_Agent_PK", OleDbType.BigInt)).Value = lblProductPK.Text.Trim();
+                            cmd.Parameters.Add(new OleDbParameter("@Sales_Agent_PK", OleDbType.BigInt)).Value = lblSales_Agent_PK.Text.Trim();
 
                             conn.Open();
                             int result = cmd.ExecuteNonQuery();

@@ -30,7 +30,7 @@ namespace PharmacyDesktop.Tests
                 Assert.Equal("Medical company added successfully.", d.Last);
                 Assert.False(save.Enabled);
 
-                Priv.Click(form, "btnNewOrder_Click");
+                Priv.Click(form, "btnNew_Click");
                 Assert.True(save.Enabled);
                 FillCompany(form, "Pharco", "0230000000");
                 Priv.Click(form, "btnSave_Click");
@@ -91,7 +91,7 @@ namespace PharmacyDesktop.Tests
             {
                 foreach (string name in new[] { "Ahmed Ali", "Sara Adel" })
                 {
-                    Priv.Click(form, "btnNewOrder_Click");
+                    Priv.Click(form, "btnNew_Click");
                     Assert.True(Priv.Get<Button>(form, "btnSave").Enabled);
                     Priv.SetText(form, "txtSales_Agent_Name", name);
                     Priv.SetText(form, "txtSales_Agent_Mobile", "0100000000");
