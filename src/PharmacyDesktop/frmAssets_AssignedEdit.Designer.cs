@@ -27,10 +27,10 @@ namespace PharmacyDesktop
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAssets_AssignedEdit));
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
-            this.FIrst_Name = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Last_Name = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.From_User = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.From_User_Mobile = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.To_User = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.To_User_Mobile = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Assign_Date = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.txtLic_Expire_Date = new System.Windows.Forms.DateTimePicker();
@@ -75,10 +75,10 @@ namespace PharmacyDesktop
             this.dataGridView1.AllowUserToDeleteRows = false;
             this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.FIrst_Name,
-            this.Column1,
-            this.Last_Name,
-            this.Column2,
+            this.From_User,
+            this.From_User_Mobile,
+            this.To_User,
+            this.To_User_Mobile,
             this.Assign_Date});
             this.dataGridView1.Location = new System.Drawing.Point(22, 32);
             this.dataGridView1.Name = "dataGridView1";
@@ -86,33 +86,33 @@ namespace PharmacyDesktop
             this.dataGridView1.Size = new System.Drawing.Size(718, 182);
             this.dataGridView1.TabIndex = 0;
             // 
-            // FIrst_Name
+            // From_User
             // 
-            this.FIrst_Name.HeaderText = "From Employee";
-            this.FIrst_Name.Name = "FIrst_Name";
-            this.FIrst_Name.ReadOnly = true;
-            this.FIrst_Name.Width = 200;
+            this.From_User.HeaderText = "From Employee";
+            this.From_User.Name = "From_User";
+            this.From_User.ReadOnly = true;
+            this.From_User.Width = 200;
             // 
-            // Column1
+            // From_User_Mobile
             // 
-            this.Column1.HeaderText = "From Employee Mobile";
-            this.Column1.Name = "Column1";
-            this.Column1.ReadOnly = true;
-            this.Column1.Width = 150;
+            this.From_User_Mobile.HeaderText = "From Employee Mobile";
+            this.From_User_Mobile.Name = "From_User_Mobile";
+            this.From_User_Mobile.ReadOnly = true;
+            this.From_User_Mobile.Width = 150;
             // 
-            // Last_Name
+            // To_User
             // 
-            this.Last_Name.HeaderText = "To Employee";
-            this.Last_Name.Name = "Last_Name";
-            this.Last_Name.ReadOnly = true;
-            this.Last_Name.Width = 200;
+            this.To_User.HeaderText = "To Employee";
+            this.To_User.Name = "To_User";
+            this.To_User.ReadOnly = true;
+            this.To_User.Width = 200;
             // 
-            // Column2
+            // To_User_Mobile
             // 
-            this.Column2.HeaderText = "To Employee Mobile";
-            this.Column2.Name = "Column2";
-            this.Column2.ReadOnly = true;
-            this.Column2.Width = 150;
+            this.To_User_Mobile.HeaderText = "To Employee Mobile";
+            this.To_User_Mobile.Name = "To_User_Mobile";
+            this.To_User_Mobile.ReadOnly = true;
+            this.To_User_Mobile.Width = 150;
             // 
             // Assign_Date
             // 
@@ -505,10 +505,10 @@ namespace PharmacyDesktop
         private Label label10;
         private Button btnSave;
         private Label label7;
-        private DataGridViewTextBoxColumn FIrst_Name;
-        private DataGridViewTextBoxColumn Column1;
-        private DataGridViewTextBoxColumn Last_Name;
-        private DataGridViewTextBoxColumn Column2;
+        private DataGridViewTextBoxColumn From_User;
+        private DataGridViewTextBoxColumn From_User_Mobile;
+        private DataGridViewTextBoxColumn To_User;
+        private DataGridViewTextBoxColumn To_User_Mobile;
         private DataGridViewTextBoxColumn Assign_Date;
         private TextBox txtFrom_User_FK;
         private ComboBox ddlToEmployee;
