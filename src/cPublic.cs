@@ -196,7 +196,7 @@ public class cPublic
         for (int i = 0; i < ddl.Items.Count; i++)
         {
             //check
-            if (ddl.Items[i].Text.Trim() == Iden.ToString().Trim())
+            if (ddl.Items[i].Text.Trim() == Iden.Trim())
             {
                 Results = i;
                 break;

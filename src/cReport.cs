@@ -51,15 +51,15 @@ public static class cReport
 
         html = html + "<td style=\" text-align:center; font-size:xx-large\" colspan=\"2\">";
 
-        RegistryKey ormApp11 = null;
+        RegistryKey m_reg = null;
         try
         {
-            ormApp11 = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"SOFTWARE\VisitClinic");
-            if (ormApp11 != null)
+            m_reg = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"SOFTWARE\VisitClinic");
+            if (m_reg != null)
             {
                 // A key that exists but has no Language value throws on ToString, and the catch
                 // falls back to the English name. A missing key adds no name at all.
-                if (ormApp11.GetValue("Language").ToString() == "English")
+                if (m_reg.GetValue("Language").ToString() == "English")
                 {
                     html = html + Pharamacy_English_Name;
                 }
@@ -68,7 +68,7 @@ public static class cReport
                     html = html + Pharamacy_Arabic_Name;
                 }
 
-                ormApp11.Close();
+                m_reg.Close();
             }
         }
         catch
@@ -76,8 +76,8 @@ public static class cReport
             // This catch also runs if the registry cannot be read, so the heading cell is never
             // left empty in that case.
             html = html + Pharamacy_English_Name;
-            if (ormApp11 != null)
-                ormApp11.Close();
+            if (m_reg != null)
+                m_reg.Close();
         }
 
         html = html + "</td>";
@@ -142,12 +142,12 @@ public static class cReport
         html = html + " </body>";
         html = html + " </html>";
 
-        StreamWriter HTMl_Report;
+        StreamWriter HTML_Report;
         // Each run overwrites the same report.html next to the executable, so only the latest
         // report is kept.
-        HTMl_Report = File.CreateText(Application.StartupPath + @"\report.html");
-        HTMl_Report.Write(html);
-        HTMl_Report.Close();
+        HTML_Report = File.CreateText(Application.StartupPath + @"\report.html");
+        HTML_Report.Write(html);
+        HTML_Report.Close();
         try
         {
             // Failures to open the browser are swallowed, so the file stays written even when
@@ -164,9 +164,7 @@ public static class cReport
 
         html = "  <table style=\"width: 100%; text-align:left; border-spacing: 5px; border-collapse: collapse; padding: 0; \">";
 
-        DataSet dt = new DataSet();
-
-        dt = cPublic.getDataSet_Access(Query_Enhanced);
+        DataSet ds = cPublic.getDataSet_Access(Query_Enhanced);
 
         // Integer division happens before the conversion to decimal, so 7 columns give 14, not
         // 14.28. Zero columns throws DivideByZeroException before any rows are read.
@@ -175,9 +173,9 @@ public static class cReport
         
         // With no table or no rows, only the empty table tags are written, so the report still
         // opens, just without headings.
-        if (dt.Tables.Count > 0)
+        if (ds.Tables.Count > 0)
         {
-            if (dt.Tables[0].Rows.Count > 0)
+            if (ds.Tables[0].Rows.Count > 0)
             {
                 html = html + " <tr style=\" text-align:left\">";
                 // Grid_Headers must hold at least Number_of_Grid_Header_Columns entries, or this
@@ -191,7 +189,7 @@ public static class cReport
 
                 html = html + " </tr>";
 
-                for (int j = 0; j <= dt.Tables[0].Rows.Count - 1; j++)
+                for (int j = 0; j <= ds.Tables[0].Rows.Count - 1; j++)
                 {
                     html = html + " <tr style=\" text-align:left\">";
                     for (int k = 0; k < Number_of_Grid_Header_Columns; k++)
@@ -200,7 +198,7 @@ public static class cReport
                         // Cells are read by position, so the first Number_of_Grid_Header_Columns
                         // columns of Query_Enhanced must line up with Grid_Headers. Fewer result
                         // columns than that throws here.
-                        html = html + dt.Tables[0].Rows[j][k].ToString();
+                        html = html + ds.Tables[0].Rows[j][k].ToString();
                         html = html + " </td>";
                     }
                     html = html + " </tr>";
