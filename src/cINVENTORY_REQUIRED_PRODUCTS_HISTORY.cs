@@ -144,7 +144,7 @@ public class cINVENTORY_REQUIRED_PRODUCTS_HISTORY
     {
         try
         {
-            int jj = int.Parse(s);
+            int.Parse(s);
         }
         catch
         {

@@ -963,7 +963,7 @@ public class cINVENTORY_STATISTICAL
 	public string getColumnValue(string strQuery)
 	{
 		//variable to track the returned value
-		string strMatChange = "";
+		string strReturnValue = "";
 		//creating a new SQlconnection object
 		SqlConnection cnn = new SqlConnection(this.ConnectionString);
 		//creating a new SQLCommand object
@@ -984,12 +984,12 @@ public class cINVENTORY_STATISTICAL
 				// Any further rows are ignored.
 				dr.Read();
 				// A NULL value, such as SUM over no rows, becomes "", not "0".
-				strMatChange = dr[0].ToString().Trim();
+				strReturnValue = dr[0].ToString().Trim();
 			}
 			else
 			{
 				// "0" is returned only when no row comes back at all.
-				strMatChange = "0";
+				strReturnValue = "0";
 			}
 			dr.Close();
 			cnn.Close();
@@ -1003,7 +1003,7 @@ public class cINVENTORY_STATISTICAL
 		}
 
 		//returning the value
-		return strMatChange;
+		return strReturnValue;
 	}
 
 	/// <summary>
@@ -1022,7 +1022,7 @@ public class cINVENTORY_STATISTICAL
 		// Uses the instance ConnectionString, which must be set before the call.
 		System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(QueryString.Trim(), cnn);
 		// The result is "0"/"0" when nothing is found; an error reaches the caller.
-		ListItem MatChange = new ListItem();
+		ListItem myReturnValue = new ListItem();
 		try
 		{
 			// open connection 
@@ -1031,20 +1031,20 @@ public class cINVENTORY_STATISTICAL
 			System.Data.SqlClient.SqlDataReader dr;
 			dr = cmd.ExecuteReader();
 			//if the reader return a row then fetch a row
-			MatChange.Text = "0";
-			MatChange.Value = "0";
+			myReturnValue.Text = "0";
+			myReturnValue.Value = "0";
 			if (dr.HasRows)
 			{
 				dr.Read();
 				// The text column name is not trimmed here, unlike the value column name below, so
 				// a name with surrounding spaces will not match.
-				MatChange.Text = dr[DisplayedColumnName].ToString().Trim();
-				MatChange.Value = dr[DisplayedColumnValue.Trim()].ToString().Trim();
+				myReturnValue.Text = dr[DisplayedColumnName].ToString().Trim();
+				myReturnValue.Value = dr[DisplayedColumnValue.Trim()].ToString().Trim();
 			}
 			else
 			{
-				MatChange.Text = "0";
-				MatChange.Value = "0";
+				myReturnValue.Text = "0";
+				myReturnValue.Value = "0";
 			}
 			dr.Close();
 			cnn.Close();
@@ -1058,7 +1058,7 @@ public class cINVENTORY_STATISTICAL
 		}
 
 		//returning the value
-		return MatChange;
+		return myReturnValue;
 	}
 	#endregion
 }

@@ -182,7 +182,7 @@ public class cPHARMACY_POS_DETAILS
         {
             // int.Parse() throws an exception if s doesn't conform 
             // to the Int32 type            
-            int d = int.Parse(s);
+            int.Parse(s);
         }
         catch
         {

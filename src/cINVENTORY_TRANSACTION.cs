@@ -800,12 +800,12 @@ public class cINVENTORY_TRANSACTION
     {
         // This static method ignores the instance connection string and reads the named entry from
         // the application configuration; a missing entry throws before any query is run.
-        SqlConnection ConnectionString = new SqlConnection(ConfigurationManager.ConnectionStrings["ZenlaVo ConnectionString"].ToString());
+        SqlConnection myConnection = new SqlConnection(ConfigurationManager.ConnectionStrings["ZenlaVo ConnectionString"].ToString());
 
-        SqlCommand myCommand = new SqlCommand(strQueryString.Trim(), ConnectionString);
+        SqlCommand myCommand = new SqlCommand(strQueryString.Trim(), myConnection);
 
         myCommand.CommandType = CommandType.Text;
-        ConnectionString.Open();
+        myConnection.Open();
         SqlDataReader myreader = myCommand.ExecuteReader();
 
         try
@@ -823,11 +823,11 @@ public class cINVENTORY_TRANSACTION
                 ddl.Items.Add(myItem);
             }
             myreader.Close();
-            ConnectionString.Close();
+            myConnection.Close();
         }
         catch (Exception exc)
         {
-            ConnectionString.Close();
+            myConnection.Close();
             // Rethrowing with throw exc resets the stack trace to this method.
             throw exc;
         }
